@@ -1,0 +1,29 @@
+namespace GARLARA.Entity.ALOK {
+    using System.Diagnostics;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1", IsNullable=false)]
+    public class ZapisReakcieNaOckovanie_Response : COMEnvelopeResponse {
+        
+        private string idZaznamuField;
+        
+        /// <remarks/>
+        public string IdZaznamu {
+            get {
+                return this.idZaznamuField;
+            }
+            set {
+                this.idZaznamuField = value;
+            }
+        }
+    }
+}

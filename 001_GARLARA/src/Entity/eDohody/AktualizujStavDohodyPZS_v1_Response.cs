@@ -1,0 +1,25 @@
+namespace GARLARA.Entity.eDohody {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1", IsNullable=false)]
+    public partial class AktualizujStavDohodyPZS_v1_Response {
+        
+        private DohodaPZS_EXTRACT dohodaPZS_EXTRACTField;
+        
+        /// <remarks/>
+        public DohodaPZS_EXTRACT DohodaPZS_EXTRACT {
+            get {
+                return this.dohodaPZS_EXTRACTField;
+            }
+            set {
+                this.dohodaPZS_EXTRACTField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using GARLARA.Entity.EZKO;
+using GARLARA.Services;
+
+namespace GARLARA.Sluzby
+{
+    public partial class EZKO : COMeHealthCall
+    {
+        /// <summary>
+        /// 34. ZrusKontaktneUdajePacientskehoSumaru_v4
+        /// https://portal.nczisk.sk/k2/item/3667
+        /// </summary>
+        /// <param name="vstup"></param>
+        /// <returns></returns>
+        public PotvrdenieUlozeniaZmien ZrusKontaktneUdajePacientskehoSumaru_v4(ZrusKontaktneUdajePacientskehoSumaraVstup_v4 vstup)
+        {
+            // This is the version 4 of the same cancellation. The input and operation name are
+            // both _v4, and they must stay paired.
+            return CallEHealthService<
+                       PotvrdenieUlozeniaZmien,
+                       ZrusKontaktneUdajePacientskehoSumaraVstup_v4
+               >(
+                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   vstup,
+                   "ZrusKontaktneUdajePacientskehoSumaru_v4"
+               );
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using GARLARA.Entity.EZKO;
+using GARLARA.Services;
+using GARLARA.Sluzby;
+
+namespace GARLARA.Sluzby
+{
+    public partial class EZKO : COMeHealthCall
+    {
+        /// <summary>
+        /// Looks up supplementary information on the patient. The response is passed straight
+        /// through from the shared call, with no extra processing.
+        /// </summary>
+        public VyhladajDoplnujuceInformacieVystup VyhladajDoplnujuceInformacie(VyhladajDoplnujuceInformacieVstup vstup)
+        {
+            return CallEHealthService<
+                        VyhladajDoplnujuceInformacieVystup,
+                        VyhladajDoplnujuceInformacieVstup>(
+                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        vstup,
+                        "VyhladajDoplnujuceInformacie"
+                    );
+        }
+    }
+}

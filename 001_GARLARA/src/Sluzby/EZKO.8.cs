@@ -1,0 +1,28 @@
+using GARLARA.Entity.EZKO;
+using GARLARA.Services;
+using GARLARA.Sluzby;
+
+namespace GARLARA.Sluzby
+{
+    public partial class EZKO : COMeHealthCall
+    {
+        /// <summary>
+        /// vyhladanie udajov z osobneho ucty poistenca
+        /// </summary>
+        /// <param name="vstup"></param>
+        /// <returns></returns>
+        public OsobnyUcetPoistenca VyhladajUdajeOUP(VyhladajOsobnyUcetPoistencaVstup vstup)
+        {
+            // Looks up data from the insured person's personal account. The result is returned as
+            // the service built it.
+            var odpoved = CallEHealthService<
+                        OsobnyUcetPoistenca,
+                        VyhladajOsobnyUcetPoistencaVstup>(
+                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        vstup,
+                        "VyhladajUdajeOUP"
+                    );
+            return odpoved;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using GARLARA.Configuration;
+using GARLARA.Entity.JRUZ;
+using GARLARA.Services;
+using System;
+using static GARLARA.Sluzby.JRUZ;
+
+namespace GARLARA.Sluzby
+{
+    public partial class JRUZ : COMeHealthCall
+    {
+        /// <summary>
+        /// JRUZ.DajElIdentifikacnyPredmetPrZS_v1
+        /// </summary>
+        /// <param name="req"></param>
+        /// <returns></returns>
+        public DajElIdentifikacnyPredmetPrZS_Response DajElIdentifikacnyPredmetPrZS(DajElIdentifikacnyPredmetPrZS_Request req)
+        {
+            // Created up front so that the catch block can fill in an error. On failure, Result is
+            // left untouched.
+            DajElIdentifikacnyPredmetPrZS_Response odpoved = new DajElIdentifikacnyPredmetPrZS_Response();
+            try
+            {
+
+                // The XML variant is used so the raw response can be decrypted by
+                // ProcessResponseEncryptedData.
+                var odpoved1 = CallEHealthServiceXML<
+                        DajElIdentifikacnyPredmetPrZS_Response,
+                        DajElIdentifikacnyPredmetPrZS_Request>(
+                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        req,
+                        "DajElIdentifikacnyPredmetPrZS_GW_v2"
+                    );
+
+                // A failed call returns the raw response without attempting decryption.
+                if (!odpoved1.OK)
+                    return odpoved1;
+
+                odpoved = ProcessResponseEncryptedData<DajElIdentifikacnyPredmetPrZS_Response>(odpoved1.XMLData);
+            }
+            catch (Exception ex)
+            {
+                odpoved.OK = false;
+                odpoved.Vynimka = ex.Message;
+                odpoved.VnutornaVynimka = ex.InnerException != null ? ex.InnerException.Message : "";
+
+            }
+            return odpoved;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Welteria.Client.CryptoController.Interop
+{
+    [Flags]
+    public enum NumberOfEIDCardsDetectedErrorCode
+    {
+        /// <summary>
+        /// Flag values; TooMany and None cannot both describe one detection result.
+        /// </summary>
+        TooMany = 0x01,
+        None = 0x02
+    }
+
+    public class IncorrectNumberOfEIDCardsCOMException : COMException
+    {
+        const int _HResult = unchecked((int)Welteria.Client.CryptoController.Interop.Constants.ErrorCodes.IncorectNumberOfEIDCards);
+
+        public NumberOfEIDCardsDetectedErrorCode DetectedCardsErrorCode { get; private set; }
+        public int NumberOfCardsDetected { get; private set; }
+
+        /// <summary>
+        /// No HResult is assigned in this constructor, so the exception carries the generic
+        /// COMException code.
+        /// </summary>
+        internal IncorrectNumberOfEIDCardsCOMException(
+            NumberOfEIDCardsDetectedErrorCode errorCode,
+            int numberOfCardsDetected,
+            String message) :
+            base(message)
+        {
+            this.DetectedCardsErrorCode = errorCode;
+            this.NumberOfCardsDetected = numberOfCardsDetected;
+        }
+    }
+}
