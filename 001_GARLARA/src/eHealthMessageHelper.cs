@@ -73,7 +73,7 @@ namespace GARLARA
         /// <param name="class">String NO Class název elektronického formuláře.</param>
         /// <param name="pritomnostPacientaToken">Token pritomnosti pacienta, alebo null</param>
         /// <returns>Prednastaveny eHtalk message</returns>
-        public static eHtalkMessage PrepareEHtalkMessage(string pacient, string request, string @class, XmlElement pritomnostPacientaToken)
+        public static eHtalkMessage PrepareEHtalkMessage(string pacient, string request, string @class, XmlElement pritomnostPacientaToken = null)
         {
             XmlDocument xmlRequest = new XmlDocument();
 

@@ -1,14 +1,12 @@
 using eHealth.MessageClass;
 using GARLARA.Entity;
 using eHealth.Entity.Common;
-using GARLARA.Entity.ePoukazky;
 using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Threading;
 using System.Collections.Concurrent;
 using GARLARA.Entity.ALOK;
-using GARLARA.Entity.Common;
 using System.Linq;
 using System.Threading.Tasks;
 

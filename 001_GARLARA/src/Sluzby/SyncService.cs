@@ -48,7 +48,7 @@ namespace GARLARA.Sluzby
             try
             {
                 string CR_EVI = XmlHelper.PrepareXML(u);
-                eHealth.MessageClass.External.eHtalkMessage sec = eHealth.eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, sluzba, eHealth.eHealthMessageHelper.GetPritomnostPacientaToken(CR_EVI, pritomnostPacienta));
+                eHealth.MessageClass.External.eHtalkMessage sec = eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, sluzba, eHealthMessageHelper.GetPritomnostPacientaToken(CR_EVI, pritomnostPacienta));
                 Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(sec);
 
                 // The same prefix names both files, so one call's request and reply sort together,
@@ -66,13 +66,13 @@ namespace GARLARA.Sluzby
 
                 Nastav.LOG_RESPONSE = XmlHelper.eHtalkMessageToString(XEh);
             }
-            catch (eHealth.CertificateException ec)
+            catch (CertificateException ec)
             {
                 output = CreateException<T>(ec);
                 output.Result.Code = "-3";
                 output.Result.Message = "Chýba certifikát.";
             }
-            catch (eHealth.eHealthCallException ee)
+            catch (eHealthCallException ee)
             {
                 output = CreateException<T>(ee);
                 output.Result.Code = "-2";
@@ -101,7 +101,7 @@ namespace GARLARA.Sluzby
             string CR_EVI = XmlHelper.PrepareXML(u); // prerobi spravu na XML
             // This is outside the try, so a serialization failure here throws to the caller
             // instead of becoming an error result.
-            eHealth.MessageClass.External.eHtalkMessage is2 = eHealth.eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, name);
+            eHealth.MessageClass.External.eHtalkMessage is2 = eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, name);
             try
             {
                 Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(is2);

@@ -98,7 +98,7 @@ namespace eHealth
 
             // 5. Obstaraj SAML token prostrednictvom volania AppGatewy ... mozes pouzit svoju vlastnu implementaciu CC, alebo pouzit CCWrapper
             // 6. Vytvor channel so SAML tokenom a posli request
-            using (var channel = factory.CreateChannelWithIssuedToken(CCWrapper.GetToken()) as IClientChannel)
+            using (var channel = ChannelFactoryOperations.CreateChannelWithIssuedToken(factory, CCWrapper.GetToken()) as IClientChannel)
             {
                 try
                 {
