@@ -30,5 +30,13 @@ namespace Welteria.Client.CryptoController
         public int MaxNumberOfRows { get; set; }
     }
 
-    public class IncorrectNumberOfEIDCardsException : Exception { public IncorrectNumberOfEIDCardsException(string message) : base(message) { } }
+    [Flags]
+    public enum NumberOfEIDCardsDetectedErrorCode { TooMany = 0x01, None = 0x02 }
+
+    public class IncorrectNumberOfEIDCardsException : Exception
+    {
+        public IncorrectNumberOfEIDCardsException(string message) : base(message) { }
+        public NumberOfEIDCardsDetectedErrorCode DetectedCardsErrorCode { get; set; }
+        public int NumberOfCardsDetected { get; set; }
+    }
 }

@@ -16,7 +16,17 @@ namespace GARLARA.Tests
     public static class StandIns
     {
         public static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "bus-" + Guid.NewGuid().ToString("N"))).FullName;
-        private static readonly ServiceHost Host = global::Bus.BusService.Start(GARLARA.Nastav.SYNC_SSL_SERVICE_ENDPOINT, Folder);
+        private static readonly ServiceHost Host = global::Bus.BusService.Start(GARLARA.Nastav.SYNC_SSL_SERVICE_ENDPOINT = "http://127.0.0.1:" + VolnyPort() + "/bus", Folder);
+
+        /// <summary>A free loopback port, so that test runs side by side don't meet.</summary>
+        public static int VolnyPort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
 
         /// <summary>Sets Nastav as the practice application does, the professional read from the card.</summary>
         public static void Nastav(string pacient = "8001011234")

@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel;
-using System.Windows.Forms;
-using eHealth.MessageClass.CEN13606;
 using Newtonsoft.Json.Linq;
 using System.Xml;
 
@@ -1102,5 +1100,375 @@ namespace GARLARA.Entity
                 this.itemsField = value;
             }
         }
+    }
+
+    [System.Serializable]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BL))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DATE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(INT))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PQ))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SIMPLE_TEXT))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ED))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IVL))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IVLPQ))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public abstract class DATA_VALUE {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public abstract class QUANTITY : DATA_VALUE {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class TS : QUANTITY {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class INT : QUANTITY {
+        private string valueField;
+
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IVLTS : DATA_VALUE {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class BL : DATA_VALUE {
+        private bool valueField;
+
+        public bool value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class DATE : DATA_VALUE {
+        private string dateField;
+
+        public string date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class TEXT : DATA_VALUE {
+        private string originalTextField;
+
+        public string originalText {
+            get {
+                return this.originalTextField;
+            }
+            set {
+                this.originalTextField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class SIMPLE_TEXT : TEXT {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class OID {
+        private string oidField;
+
+        public string oid {
+            get {
+                return this.oidField;
+            }
+            set {
+                this.oidField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class CD : DATA_VALUE {
+        private string codeValueField;
+        private OID codingSchemeField;
+        private string codingSchemeVersionField;
+        private string displayNameField;
+
+        public string codeValue {
+            get {
+                return this.codeValueField;
+            }
+            set {
+                this.codeValueField = value;
+            }
+        }
+
+        public OID codingScheme {
+            get {
+                return this.codingSchemeField;
+            }
+            set {
+                this.codingSchemeField = value;
+            }
+        }
+
+        public string codingSchemeVersion {
+            get {
+                return this.codingSchemeVersionField;
+            }
+            set {
+                this.codingSchemeVersionField = value;
+            }
+        }
+
+        public string displayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+            }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class CV : CD {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class CS : CV {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class CSVersionStatus : CS {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class CSStructureType : CS {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IIHealthcareFacility : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IIPerformer : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IISubjectOfCare : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IIEhrId : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IIEhrSystem : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IICommitter : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IIRcId : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IdPrjZS : II {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class IDENTIFIED_HEALTHCARE_PROFESSIONAL : PERSON {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class FUNCTIONAL_ROLE_COMPOSER : FUNCTIONAL_ROLE {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class AUDIT_INFO_COMMITTAL : AUDIT_INFO {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public abstract class CONTENT : RECORD_COMPONENT {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class SECTION : CONTENT {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class FOLDER : RECORD_COMPONENT {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class ENTITY_NAME_PART {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class POSTAL_ADDRESS_PART {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class RELATED_PARTY {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class ATTESTATION_INFO {
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
+    public class EXTRACT_CRITERIA {
     }
 }

@@ -15,15 +15,16 @@ namespace Sms
         }
 
         private static HttpClient _httpClient = new HttpClient();
+        private static string _url = System.Configuration.ConfigurationManager.AppSettings["EuroSms.Url"] ?? "https://as.eurosms.com/api/v3/";
 
         public EuroSmsVystup PosliSmsTest(EuroSmsVstup euroSmsVstup)
         {
-            return PosliSmsPrivate("https://as.eurosms.com/api/v3/test/one", euroSmsVstup);
+            return PosliSmsPrivate(_url + "test/one", euroSmsVstup);
         }
 
         public EuroSmsVystup PosliSms(EuroSmsVstup euroSmsVstup)
         {
-            return PosliSmsPrivate("https://as.eurosms.com/api/v3/send/one", euroSmsVstup);
+            return PosliSmsPrivate(_url + "send/one", euroSmsVstup);
         }
 
         private EuroSmsVystup PosliSmsPrivate(string url, EuroSmsVstup vstup)

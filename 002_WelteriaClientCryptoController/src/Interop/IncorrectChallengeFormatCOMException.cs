@@ -34,7 +34,7 @@ namespace Welteria.Client.CryptoController.Interop
         internal IncorrectChallengeFormatCOMException(
             Welteria.Client.CryptoController.IncorrectChallengeFormatException managedException) :
             this(
-            managedException.FormatErrorCode,
+            (ChallengeFormatErrorCode)managedException.FormatErrorCode,
             managedException.MaxNumberOfCharactersPerRow,
             managedException.MaxNumberOfRows,
             managedException.Message)

@@ -20,6 +20,15 @@ namespace Welteria.Client.CryptoController.Interop
         public NumberOfEIDCardsDetectedErrorCode DetectedCardsErrorCode { get; private set; }
         public int NumberOfCardsDetected { get; private set; }
 
+        internal IncorrectNumberOfEIDCardsCOMException(
+            Welteria.Client.CryptoController.IncorrectNumberOfEIDCardsException managedException) :
+            this(
+            (NumberOfEIDCardsDetectedErrorCode)managedException.DetectedCardsErrorCode,
+            managedException.NumberOfCardsDetected,
+            managedException.Message)
+        {
+        }
+
         /// <summary>
         /// No HResult is assigned in this constructor, so the exception carries the generic
         /// COMException code.

@@ -154,4 +154,100 @@ namespace GARLARA.Entity.eDohody {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    public partial class UdajeDohodyZPr {
+        
+        private IdZdrPrac idZPrField;
+        
+        private string kodZPrField;
+        
+        /// <remarks/>
+        public IdZdrPrac IdZPr {
+            get {
+                return this.idZPrField;
+            }
+            set {
+                this.idZPrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string KodZPr {
+            get {
+                return this.kodZPrField;
+            }
+            set {
+                this.kodZPrField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    public partial class UdajeDohodyOUPZS {
+        
+        private IdOUPZS idOUPZSField;
+        
+        private string kodOUPZSField;
+        
+        /// <remarks/>
+        public IdOUPZS IdOUPZS {
+            get {
+                return this.idOUPZSField;
+            }
+            set {
+                this.idOUPZSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string KodOUPZS {
+            get {
+                return this.kodOUPZSField;
+            }
+            set {
+                this.kodOUPZSField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    public partial class PlatnostDateTime {
+        
+        private string datumOdField;
+        
+        /// <remarks/>
+        public string DatumOd {
+            get {
+                return this.datumOdField;
+            }
+            set {
+                this.datumOdField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
+    public partial class PlatnostDate {
+    }
 }
