@@ -19,7 +19,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZrusZapisZPacientskehoSumaru_v2"
                );

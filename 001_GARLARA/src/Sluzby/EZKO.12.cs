@@ -19,7 +19,7 @@ namespace GARLARA.Sluzby
                        PotvrdenieUlozeniaZmien,
                        ZrusKontaktneUdajePacientskehoSumaraVstup_v4
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    vstup,
                    "ZrusKontaktneUdajePacientskehoSumaru_v4"
                );

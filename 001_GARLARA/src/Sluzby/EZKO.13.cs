@@ -19,7 +19,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         KontaktneUdajePacientskehoSumaraVystup,
                         IdentifikatorPacientaKU>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         idPacienta,
                         "DajPacientskySumarKontaktneUdaje_v2");
 
@@ -42,7 +42,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         KontaktneUdajePacientskehoSumaraVystup_v3,
                         IdentifikatorPacienta_v3>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         identifikator,
                         "DajPacientskySumarKontaktneUdaje_v3");
 
@@ -64,7 +64,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         KontaktneUdajePacientskehoSumaraVystup_v4,
                         IdentifikatorPacienta_v4>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         identifikator,
                         "DajPacientskySumarKontaktneUdaje_v4");
 

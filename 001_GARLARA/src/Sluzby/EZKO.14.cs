@@ -20,7 +20,7 @@ namespace GARLARA.Sluzby
                         IdentifikatorZaznamu,
                         KontaktneUdajePacientskehoSumaraZaklad
                 >(
-                    GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                    Nastav.PACIENT,
                     sumar,
                     "ZapisPacientskehoSumaruKontaktneUdaje_v2"
                 );
@@ -42,7 +42,7 @@ namespace GARLARA.Sluzby
                         PotvrdenieUlozeniaZmien,
                         KontaktneUdajePacientskehoSumaraVstup_v3
                 >(
-                    GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                    Nastav.PACIENT,
                     udaje,
                     "ZapisPacientskehoSumaruKontaktneUdaje_v3"
                 );
@@ -64,7 +64,7 @@ namespace GARLARA.Sluzby
                         PotvrdenieUlozeniaZmien,
                         KontaktneUdajePacientskehoSumaraVstup_v4
                 >(
-                    GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                    Nastav.PACIENT,
                     udaje,
                     "ZapisPacientskehoSumaruKontaktneUdaje_v4"
                 );

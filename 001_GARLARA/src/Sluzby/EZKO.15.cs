@@ -22,7 +22,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruVarovania_v2"
                );
@@ -42,7 +42,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruPorodnickaAnamneza_v2"
                );
@@ -62,7 +62,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruOsobnaAnamneza_v2"
                );
@@ -82,7 +82,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruZdravotneProblemy_v2"
                );
@@ -103,7 +103,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruSocialnaAnamneza_v2"
                );
@@ -123,7 +123,7 @@ namespace GARLARA.Sluzby
                        ZoznamIdentifikatorZaznamu,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruVysetrenia"
                );
@@ -144,7 +144,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruVarovania"
                );
@@ -165,7 +165,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruOsobnaAnamneza"
                );
@@ -185,7 +185,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruZdravotneProblemy"
                );
@@ -207,7 +207,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruSocialnaAnamneza"
                );
@@ -229,7 +229,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruVysetrenia"
                );
@@ -250,7 +250,7 @@ namespace GARLARA.Sluzby
                        IdentifikatorZaznamuSumar,
                        EHR_EXTRACT
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    sumar,
                    "ZapisPacientskehoSumaruPorodnickaAnamneza"
                );

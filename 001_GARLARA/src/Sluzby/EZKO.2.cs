@@ -15,7 +15,7 @@ namespace GARLARA.Sluzby
             return CallEHealthService<
                         VyhladajUzivanieVolnopredajnychLiekovVystup,
                         VyhladajUzivanieVolnopredajnychLiekovVstup>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         vstup,
                         "VyhladajUzivanieVolnopredajnychLiekov");
         }

@@ -15,7 +15,7 @@ namespace GARLARA.Sluzby
             return CallEHealthService<
                         VyhladajDoplnujuceInformacieVystup,
                         VyhladajDoplnujuceInformacieVstup>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         vstup,
                         "VyhladajDoplnujuceInformacie"
                     );

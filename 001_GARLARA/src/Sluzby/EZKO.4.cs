@@ -19,7 +19,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         IdSuhlasu,
                         ZapisSuhlasu>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         suhlas,
                         "ZapisSuhlasOsobyPrePZS",
                         pritomnostPacienta);

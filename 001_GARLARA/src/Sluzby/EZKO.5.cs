@@ -18,7 +18,7 @@ namespace GARLARA.Sluzby
             return CallEHealthService<
                         DajOriginalnyZdravotnyZaznam_Response,
                         DajOriginalnyZdravotnyZaznam_Request>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         zaznam,
                         "DajOriginalnyZdravotnyZaznam"
                     );

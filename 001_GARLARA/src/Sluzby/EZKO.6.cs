@@ -18,7 +18,7 @@ namespace GARLARA.Sluzby
             return CallEHealthService<
                         OverPristupKOriginalnemuZdravotnemuZaznamu_Response,
                         OverPristupKOriginalnemuZdravotnemuZaznamu_Request>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         vstup,
                         "OverPristupKOriginalnemuZdravotnemuZaznamu"
                     );

@@ -19,7 +19,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                     VyhladajZaznamyEzkTlacResponse,
                     VyhladajZaznamyEzkTlacRequest>(
-                    GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                    Nastav.PACIENT,
                     zaznam,
                     "VyhladajZaznamyEZKTlac",
                     pritomnostPacienta);

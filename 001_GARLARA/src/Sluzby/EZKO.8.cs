@@ -18,7 +18,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         OsobnyUcetPoistenca,
                         VyhladajOsobnyUcetPoistencaVstup>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         vstup,
                         "VyhladajUdajeOUP"
                     );

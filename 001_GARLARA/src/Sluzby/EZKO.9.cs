@@ -20,7 +20,7 @@ namespace GARLARA.Sluzby
                        EHR_EXTRACT,
                        IdentifikatorPacienta_v2
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    idPacienta,
                    "DajPacientskySumar_v2"
                );
@@ -42,7 +42,7 @@ namespace GARLARA.Sluzby
                        EHR_EXTRACT,
                        IdentifikatorPacientaEDS
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    idPacientaEDS,
                    "DajPacientskySumarEDS"
                );
@@ -62,7 +62,7 @@ namespace GARLARA.Sluzby
                        EHR_EXTRACT,
                        IdentifikatorPacientaEDS_v2
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    idPacientaEDS,
                    "DajPacientskySumarEDS_v2"
                );
@@ -90,7 +90,7 @@ namespace GARLARA.Sluzby
                        EHR_EXTRACT,
                        IdentifikatorPacienta
                >(
-                   GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    idPacienta,
                    "DajPacientskySumar"
                );

@@ -16,7 +16,7 @@ namespace GARLARA.Sluzby
             var odpoved = CallEHealthService<
                         PersonalContacts,
                         VyhladajKontaktneaICEUdajeVstup>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         vstup,
                         "VyhladajKontaktneAICEUdaje"
                     );

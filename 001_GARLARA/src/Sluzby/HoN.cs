@@ -1,5 +1,4 @@
 using eHealth.MessageClass.External;
-using GARLARA.Configuration;
 using GARLARA.Entity.HoN;
 using GARLARA.Services;
 
@@ -20,7 +19,7 @@ namespace GARLARA.Sluzby
             _req.Value = CryptoHelper.CipherData(request);
 
             (eHtalkMessage responseMessage, DajUdajeZHlaseniaONarodeni_v1_Response callresult) = CallEHealthServiceNoOutputProcessing<DajUdajeZHlaseniaONarodeni_v1_Response, Entity.JRUZ.EncryptedData>(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    _req,
                    "DajUdajeZHlaseniaONarodeni_GW_v1"
             );

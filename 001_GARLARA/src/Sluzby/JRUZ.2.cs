@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 using System;
@@ -29,7 +28,7 @@ namespace GARLARA.Sluzby
                         DajRodneCisloPrZS_Response,
                         DajRodneCisloPrZS_Request
                     >(
-                         eHealthServiceEndpoint.PACIENT,
+                         Nastav.PACIENT,
                          req,
                          "DajRodneCisloPrZS_GW_v2");
 

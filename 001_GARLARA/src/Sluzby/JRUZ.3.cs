@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 
@@ -21,7 +20,7 @@ namespace GARLARA.Sluzby
                        OverVerziuCiselnikov_Response,
                        OverVerziuCiselnikov_Request
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    req,
                    "OverVerziuCiselnikov_v1"
                );

@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 using static GARLARA.Sluzby.JRUZ;
@@ -17,7 +16,7 @@ namespace GARLARA.Sluzby
                        DajOUPZS_Response,
                        DajOUPZS_Request
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    req,
                    "DajOUPZS_v1"
                );

@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 using static GARLARA.Sluzby.JRUZ;
@@ -19,7 +18,7 @@ namespace GARLARA.Sluzby
                        DajZP_PrZS_Response,
                        DajZP_PrZS_Request
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    req,
                    "DajZP_PrZS_GW_v2"
                );

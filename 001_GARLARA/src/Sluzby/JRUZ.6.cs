@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 using System;
@@ -26,7 +25,7 @@ namespace GARLARA.Sluzby
                 var odpoved1 = CallEHealthServiceXML<
                         DajElIdentifikacnyPredmetPrZS_Response,
                         DajElIdentifikacnyPredmetPrZS_Request>(
-                        GARLARA.Configuration.EHealthService.eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         req,
                         "DajElIdentifikacnyPredmetPrZS_GW_v2"
                     );

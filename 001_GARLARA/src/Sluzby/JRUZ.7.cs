@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 
@@ -19,7 +18,7 @@ namespace GARLARA.Sluzby
                        DajZPr_Response,
                        DajZPr_Request
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    req,
                    "DajZPr_v1"
                );

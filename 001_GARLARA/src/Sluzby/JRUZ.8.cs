@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 
@@ -16,7 +15,7 @@ namespace GARLARA.Sluzby
                        VyhladajPoisteniaSP_Response,
                        VyhladajPoisteniaSP_Request
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    req,
                    "VyhladajPoisteniaSP_GW_v1"
                );

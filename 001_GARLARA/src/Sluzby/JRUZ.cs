@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Services;
 using System;
@@ -30,7 +29,7 @@ namespace GARLARA.Sluzby
                         DajJRUZIdentifikator_Response,
                         Entity.JRUZ.EncryptedData
                     >(
-                        eHealthServiceEndpoint.PACIENT,
+                        Nastav.PACIENT,
                         _req,
                         "DajJRUZIdentifikator_GW_v2"
                     );

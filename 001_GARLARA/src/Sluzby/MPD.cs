@@ -1,4 +1,3 @@
-using GARLARA.Configuration;
 using GARLARA.Entity;
 using GARLARA.Entity.MPD;
 using GARLARA.Services;
@@ -24,7 +23,7 @@ namespace GARLARA.Sluzby
                        ZapisEReceptVystup,
                        EHR_EXTRACT
                >(
-                   eHealthServiceEndpoint.PACIENT,
+                   Nastav.PACIENT,
                    ehr,
                    "ZapisERecept"
                );
