@@ -1,5 +1,4 @@
 using GARLARA.Entity.EZKO;
-using GARLARA.Services;
 
 namespace GARLARA.Sluzby
 {

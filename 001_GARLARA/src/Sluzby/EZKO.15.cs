@@ -1,6 +1,5 @@
 using GARLARA.Entity;
 using GARLARA.Entity.EZKO;
-using GARLARA.Services;
 
 namespace GARLARA.Sluzby
 {

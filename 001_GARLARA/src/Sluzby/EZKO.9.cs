@@ -1,4 +1,3 @@
-using GARLARA.Services;
 using GARLARA.Entity;
 using GARLARA.Entity.EZKO;
 

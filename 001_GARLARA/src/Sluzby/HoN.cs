@@ -1,6 +1,5 @@
 using eHealth.MessageClass.External;
 using GARLARA.Entity.HoN;
-using GARLARA.Services;
 
 namespace GARLARA.Sluzby
 {

@@ -1,5 +1,4 @@
 using GARLARA.Entity.JRUZ;
-using GARLARA.Services;
 using System;
 using System.Linq;
 using System.Xml.Linq;

@@ -1,5 +1,4 @@
 using GARLARA.Entity.JRUZ;
-using GARLARA.Services;
 using static GARLARA.Sluzby.JRUZ;
 
 namespace GARLARA.Sluzby

@@ -1,5 +1,4 @@
 using GARLARA.Entity.JRUZ;
-using GARLARA.Services;
 using System;
 using static GARLARA.Sluzby.JRUZ;
 

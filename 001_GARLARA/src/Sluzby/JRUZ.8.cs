@@ -1,5 +1,4 @@
 using GARLARA.Entity.JRUZ;
-using GARLARA.Services;
 
 namespace GARLARA.Sluzby
 {

@@ -1,7 +1,5 @@
 using GARLARA.Entity;
 using GARLARA.Entity.MPD;
-using GARLARA.Services;
-using eHealth.Esignature;
 
 namespace GARLARA.Sluzby
 {

@@ -1,9 +1,6 @@
 using GARLARA;
-using GARLARA.Entity.COM;
 using GARLARA.Entity.eDohody;
-using GARLARA.Entity.Identifikacia;
 using GARLARA.Sluzby;
-using GARLARA.Utils;
 using Newtonsoft.Json;
 using Sms;
 using System;

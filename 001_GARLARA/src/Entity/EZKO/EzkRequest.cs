@@ -1,4 +1,5 @@
 namespace GARLARA.Entity.EZKO {
+    using Strankovanie = GARLARA.Entity.eDohody.Strankovanie_Metadata;
     
     
     /// <remarks/>
@@ -280,5 +281,14 @@ namespace GARLARA.Entity.EZKO {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1", IsNullable=false)]
     public partial class IdentifikatorPacientaEDS_v2 : IdentifikatorPacientaEDS {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
+    public partial class Radenie {
     }
 }

@@ -1,4 +1,5 @@
 namespace GARLARA.Entity.EZKO {
+    using Strankovanie = GARLARA.Entity.eDohody.Strankovanie_Metadata;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
@@ -1343,5 +1344,53 @@ namespace GARLARA.Entity.EZKO {
                 this.kodFNSField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
+    public class TypStrankyEZK {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalAccountInsuranceManagement/v1")]
+    public class VyhladajOsobnyUcetPoistencaVstupTyp {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
+    public class DajOriginalnyZdravotnyZaznam_Request {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
+    public class DajOriginalnyZdravotnyZaznam_Response : COMEnvelopeResponse {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
+    public class OverPristupKOriginalnemuZdravotnemuZaznamu_Request {
     }
 }

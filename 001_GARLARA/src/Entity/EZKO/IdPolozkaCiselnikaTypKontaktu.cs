@@ -28,4 +28,13 @@ namespace GARLARA.Entity.EZKO
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkCommon/v1")]
+    public partial class IdPolozkaCiselnikaTypKontaktuType : CVPolozkaCiselnikaTypKontaktu {
+    }
 }

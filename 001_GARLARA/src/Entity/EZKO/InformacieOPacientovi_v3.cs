@@ -23,7 +23,7 @@ namespace GARLARA.Entity.EZKO
         
         private bool lenNaCitanieFieldSpecified;
         
-        private AdresaOsoby_v3 adresaPacientaField;
+        private AdresaOsoby adresaPacientaField;
         
         private string poznamkaField;
         
@@ -98,7 +98,7 @@ namespace GARLARA.Entity.EZKO
         }
         
         /// <remarks/>
-        public AdresaOsoby_v3 AdresaPacienta
+        public AdresaOsoby AdresaPacienta
         {
             get
             {

@@ -31,7 +31,7 @@ namespace GARLARA.Entity.EZKO
         
         private bool lenNaCitanieFieldSpecified;
         
-        private AdresaOsoby_v4 adresaPacientaField;
+        private AdresaOsoby adresaPacientaField;
         
         private string poznamkaField;
         
@@ -161,7 +161,7 @@ namespace GARLARA.Entity.EZKO
         }
         
         /// <remarks/>
-        public AdresaOsoby_v4 AdresaPacienta
+        public AdresaOsoby AdresaPacienta
         {
             get
             {

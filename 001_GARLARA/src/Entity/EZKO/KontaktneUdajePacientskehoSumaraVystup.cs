@@ -137,4 +137,76 @@ namespace GARLARA.Entity.EZKO
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1", IsNullable=true)]
+    public partial class KontaktneUdajePacientskehoSumaraVystup_v3 : COMEnvelopeResponse {
+        
+        private byte[] dataField;
+        
+        private PacientskySumarKontaktneUdajeData_v3 kontaktneUdajeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public PacientskySumarKontaktneUdajeData_v3 SumarKontaktneUdaje {
+            get {
+                return this.kontaktneUdajeField;
+            }
+            set {
+                this.kontaktneUdajeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1", IsNullable=true)]
+    public partial class KontaktneUdajePacientskehoSumaraVystup_v4 : COMEnvelopeResponse {
+        
+        private byte[] dataField;
+        
+        private PacientskySumarKontaktneUdajeData_v4 kontaktneUdajeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public PacientskySumarKontaktneUdajeData_v4 SumarKontaktneUdaje {
+            get {
+                return this.kontaktneUdajeField;
+            }
+            set {
+                this.kontaktneUdajeField = value;
+            }
+        }
+    }
 }

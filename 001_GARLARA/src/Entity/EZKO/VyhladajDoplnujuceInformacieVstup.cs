@@ -1,4 +1,5 @@
 namespace GARLARA.Entity.EZKO {
+    using Strankovanie = GARLARA.Entity.eDohody.Strankovanie_Metadata;
     using System.Xml.Serialization;
     
     
@@ -195,5 +196,14 @@ namespace GARLARA.Entity.EZKO {
                 this.typDoplnujucejInformacieField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
+    public partial class IdPolozkaCiselnika {
     }
 }

@@ -1,4 +1,5 @@
 namespace GARLARA.Entity.EZKO {
+    using Strankovanie = GARLARA.Entity.eDohody.Strankovanie_Metadata;
     using System.Xml.Serialization;
     
     
@@ -90,5 +91,23 @@ namespace GARLARA.Entity.EZKO {
                 this.radenieField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
+    public enum TypKontaktu {
+        
+        /// <remarks/>
+        ICE,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
+    public partial class VyhladajKontaktneAICERadenie {
     }
 }

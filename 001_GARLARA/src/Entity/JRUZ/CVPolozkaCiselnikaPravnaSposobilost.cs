@@ -59,4 +59,12 @@ namespace GARLARA.Entity.JRUZ
         {
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
+    public class IdPolozkaCiselnikaPravnaSposobilost : CVPolozkaCiselnikaPravnaSposobilost {
+    }
 }

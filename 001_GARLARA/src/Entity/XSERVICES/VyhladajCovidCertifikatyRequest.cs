@@ -1,4 +1,3 @@
-using eHealthNET.Utils.WS;
 using System;
 using System.Security.Cryptography;
 
