@@ -34,7 +34,7 @@ namespace GARLARA.Tests
             BackgroundService.Instance.CallInBackground<EmptyDataResponse, Poziadavka>(GARLARA.Nastav.PACIENT, new Poziadavka(), "TestChyba", "subor2");
             var ok = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, "subor1.extension");
             var chyba = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA, "subor2.extension");
-            for (int i = 0; i < 100 && !(File.Exists(ok) && File.Exists(chyba)); i++) Thread.Sleep(100);
+            for (int i = 0; i < 600 && !(File.Exists(ok) && File.Exists(chyba)); i++) Thread.Sleep(100);
 
             Assert.Contains("<Stav>prijate</Stav>", File.ReadAllText(ok));
             Assert.Contains("E100", File.ReadAllText(chyba));

@@ -124,7 +124,7 @@ namespace GARLARA.Sluzby
                >(
                    Nastav.PACIENT,
                    sumar,
-                   "ZapisPacientskehoSumaruVysetrenia"
+                   "ZapisPacientskehoSumaruVysetrenia_v2"
                );
         }
 

@@ -3,6 +3,14 @@ using System.Xml.Serialization;
 
 namespace GARLARA.Entity.ALOK
 {
+    using GARLARA.Entity.eDohody;
+    using AIIComCommitter = GARLARA.Entity.eDPN.AIIComCommitter;
+    using AIIComHealthcareFacility = GARLARA.Entity.eDPN.AIIComHealthcareFacility;
+    using AIIComPerformer = GARLARA.Entity.eDPN.AIIComPerformer;
+    using AIIEhrID = GARLARA.Entity.eDPN.AIIEhrID;
+    using AIIEhrSystem = GARLARA.Entity.eDPN.AIIEhrSystem;
+    using AIIRecRcID = GARLARA.Entity.eDPN.AIIRecRcID;
+
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]

@@ -3,6 +3,7 @@ namespace GARLARA.Entity.ALOK {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System;
+    using GARLARA.Entity.eDohody;
     
     
     /// <remarks/>

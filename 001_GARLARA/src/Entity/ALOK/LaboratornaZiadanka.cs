@@ -3,6 +3,13 @@ namespace GARLARA.Entity.ALOK {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System;
+    using GARLARA.Entity.eDohody;
+    using AIIComCommitter = GARLARA.Entity.eDPN.AIIComCommitter;
+    using AIIComHealthcareFacility = GARLARA.Entity.eDPN.AIIComHealthcareFacility;
+    using AIIComPerformer = GARLARA.Entity.eDPN.AIIComPerformer;
+    using AIIEhrID = GARLARA.Entity.eDPN.AIIEhrID;
+    using AIIEhrSystem = GARLARA.Entity.eDPN.AIIEhrSystem;
+    using AIIRecRcID = GARLARA.Entity.eDPN.AIIRecRcID;
     
     
     /// <remarks/>

@@ -1,5 +1,6 @@
 namespace GARLARA.Entity.ALOK {
     using System.Xml.Serialization;
+    using GARLARA.Entity.eDohody;
     
     
     /// <remarks/>

@@ -1,6 +1,8 @@
 using System.Xml.Serialization;
 
 namespace GARLARA.Entity.ALOK {
+using GARLARA.Entity.eDohody;
+using AIIIdentifikaciaZPrac = GARLARA.Entity.eDPN.AIIIdentifikaciaZPrac;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
 [System.SerializableAttribute()]

@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Threading;
+using GARLARA.Entity;
+using GARLARA.Entity.ALOK;
+using GARLARA.Sluzby;
+using Xunit;
+using Dohody = GARLARA.Entity.eDohody;
+
+namespace GARLARA.Tests
+{
+    public class ALOKTests
+    {
+        private const string NS = " xmlns=\"http://eHealth.gov.sk/Allocation/v1\"";
+        private const string Extrakt = "<EHR_EXTRACT xmlns=\"CEN/13606/RM\"><ehr_system><extension>NZIS</extension></ehr_system></EHR_EXTRACT>";
+        private readonly ALOK alok = new ALOK();
+        private readonly EHR_EXTRACT ehr = new EHR_EXTRACT { ehr_system = new IIEhrSystem { extension = "ISPZS" }, subject_of_care = new IISubjectOfCare { extension = "[[ESID]]" } };
+        private readonly Dohody.IdPrjZS pacient = new Dohody.IdPrjZS { extension = "[[ESID]]" };
+
+        public ALOKTests()
+        {
+            StandIns.Nastav();
+            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "ok")).FullName;
+            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "chyba")).FullName;
+        }
+
+        /// <summary>Queues the call under the file name and returns the answer it leaves in the OK folder.</summary>
+        private static string NaPozadi(Func<string, object> volanie, string subor)
+        {
+            Assert.Null(volanie(subor));
+            var cesta = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, subor + ".extension");
+            for (int i = 0; i < 600 && !(File.Exists(cesta) && new FileInfo(cesta).Length > 0); i++) Thread.Sleep(100);
+            return File.ReadAllText(cesta);
+        }
+
+        [Fact]
+        public void SpravyPreZdravotnickehoPracovnika()
+        {
+            StandIns.Answer("DajSpravyPreZdravPracovnika_v2", $"<SpravyZoznam_v2{NS}><Sprava><IdSpravy>7</IdSpravy><PredmetSpravy>Vysledok</PredmetSpravy><StavPrecitania>false</StavPrecitania></Sprava></SpravyZoznam_v2>");
+            StandIns.Answer("ZapisPrecitanieSpravy", $"<IdentifikatorZaznamu{NS}/>");
+            var kriteria = new SpravyCriteria { StavPrecitania = "N" };
+
+            var spravy = alok.DajSpravyPreZdravPracovnika_v2(kriteria);
+            Assert.Equal(7, spravy.Sprava[0].IdSpravy);
+            Assert.Equal("Vysledok", spravy.Sprava[0].PredmetSpravy);
+            Assert.Contains("<StavPrecitania>N</StavPrecitania>", StandIns.LastRequest("DajSpravyPreZdravPracovnika_v2"));
+            Assert.True(alok.ZapisPrecitanieSpravy(new IdentifikatorSpravy()).OK);
+
+            Assert.Contains("<PredmetSpravy>Vysledok</PredmetSpravy>", NaPozadi(s => alok.DajSpravyPreZdravPracovnika_v2(kriteria, s), "spravy"));
+            Assert.Contains("<IdentifikatorZaznamu", NaPozadi(s => alok.ZapisPrecitanieSpravy(new IdentifikatorSpravy(), s), "precitanie"));
+        }
+
+        [Fact]
+        public void LaboratornyVysledok()
+        {
+            StandIns.Answer("DajLaboratornyVysledok_v2", Extrakt);
+
+            var vysledok = alok.DajLaboratornyVysledok_v2(new LaboratornyVysledokIdentifikator_v2 { Pacient = pacient, Vysledok = new Dohody.IdLaboratornyVysledok { extension = "LAB1" } });
+
+            Assert.Equal("NZIS", vysledok.ehr_system.extension);
+            var poziadavka = StandIns.LastRequest("DajLaboratornyVysledok_v2");
+            Assert.Contains("<extension>LAB1</extension>", poziadavka);
+            Assert.Contains("<extension>" + CCWrapper.CryptoController.CreateEsid("8001011234", null, null) + "</extension>", poziadavka);
+        }
+
+        [Fact]
+        public void Ockovania()
+        {
+            foreach (var trieda in new[] { "ZapisOckovanie", "StornujOckovaciZaznam", "StornujReakciuNaOckovanie" })
+                StandIns.Answer(trieda, $"<OckovanieID{NS}><IdOckovania>OCK1</IdOckovania></OckovanieID>");
+            StandIns.Answer("ZapisReakcieNaOckovanie", $"<ZapisReakcieNaOckovanie_Response{NS}><IdZaznamu>REA1</IdZaznamu></ZapisReakcieNaOckovanie_Response>");
+            StandIns.Answer("VyhladajOckovaniaPacienta", Extrakt);
+            StandIns.Answer("VyhladajOckovaniaPacienta_v2", Extrakt);
+            StandIns.Answer("VyhladajPlanovaneOckovaniaPacienta", $"<PlanovaneOckovanie{NS}><Termin>2025-03-01</Termin></PlanovaneOckovanie>");
+
+            Assert.Equal("OCK1", alok.ZapisOckovanie(ehr).IdOckovania);
+            Assert.Equal("REA1", alok.ZapisReakcieNaOckovanie(ehr).IdZaznamu);
+            Assert.Equal("NZIS", alok.VyhladajOckovaniaPacienta(new VyhladajOckovaniaCriteria { Pacient = pacient }).ehr_system.extension);
+            Assert.Equal("NZIS", alok.VyhladajOckovaniaPacienta_v2(new VyhladajOckovaniaCriteria_v2 { Pacient = pacient }).ehr_system.extension);
+            Assert.Equal("2025-03-01", alok.VyhladajPlanovaneOckovaniaPacienta(new IdentifikaciaPacienta { Pacient = pacient }).Termin);
+            Assert.Equal("OCK1", alok.StornujOckovaciZaznam(ehr).IdOckovania);
+            Assert.Equal("OCK1", alok.StornujReakciuNaOckovanie(ehr).IdOckovania);
+
+            Assert.Contains("<IdOckovania>OCK1</IdOckovania>", NaPozadi(s => alok.ZapisOckovanie(ehr, s), "ockovanie"));
+            Assert.Contains("<IdZaznamu>REA1</IdZaznamu>", NaPozadi(s => alok.ZapisReakcieNaOckovanie(ehr, s), "reakcia"));
+        }
+
+        [Fact]
+        public void ZaznamyOVysetreniach()
+        {
+            var id = $"<IdZaznamuVysetrenia{NS}/>";
+            var volania = new (string trieda, string odpoved, Func<COMEnvelopeResponse> volanie)[]
+            {
+                ("ZapisZaznamOVysetreni_v7", id, () => alok.ZapisZaznamOVysetreni_v7(ehr)),
+                ("VyhladajZaznamyOVysetreniach_v8", Extrakt, () => alok.VyhladajZaznamyOVysetreniach_v8(new ZaznamOVysetreniCriteria_v5())),
+                ("VyhladajZaznamyOVysetreniPreZiadatela_v8", Extrakt, () => alok.VyhladajZaznamyOVysetreniPreZiadatela_v8(new VyhladajZaznamyOVysetreniachPreZiadatela_v7_Request())),
+                ("DajZaznamOVysetreni_v8", Extrakt, () => alok.DajZaznamOVysetreni_v8(new IdentifikatorZaznamuVysetrenia())),
+                ("StornujZaznamOVysetreni_v7", id, () => alok.StornujZaznamOVysetreni_v7(ehr)),
+                ("VyhladajMojeRestrikcieZaznamov_v2", $"<VyhladajMojeRestrikcieZaznamov_Response{NS}/>", () => alok.VyhladajMojeRestrikcieZaznamov_v2(new VyhladajMojeRestrikcieZaznamov_v2_Request())),
+                ("NastavRestrikciuZaznamu_v1", "<EmptyDataResponse/>", () => alok.NastavRestrikciuZaznamu_v1(ehr)),
+                ("PrevezmiVymennyListok_v6", $"<PrevezmiVymennyListok_Response{NS}/>", () => alok.PrevezmiVymennyListok_v6(new PrevezmiVymennyListok_Request())),
+            };
+            foreach (var (trieda, odpoved, volanie) in volania)
+            {
+                StandIns.Answer(trieda, odpoved);
+                var odpovedSluzby = volanie();
+                Assert.True(odpovedSluzby.OK, trieda);
+                Assert.Equal(trieda, odpovedSluzby.MessageInfo.Class);
+                Assert.Contains("<" + odpovedSluzby.GetType().Name, odpovedSluzby.XMLOdpovedBody);
+                if (odpovedSluzby is EHR_EXTRACT extrakt) Assert.Equal("NZIS", extrakt.ehr_system.extension);
+            }
+
+            Assert.Contains("<IdZaznamuVysetrenia", NaPozadi(s => alok.ZapisZaznamOVysetreni_v7(ehr, s), "zaznam"));
+        }
+    }
+}
