@@ -55,6 +55,7 @@ namespace GARLARA.Tests
             Assert.False(odpoved.OK);
             Assert.Equal("Zle data", odpoved.Vynimka);
             Assert.Equal("E100", odpoved.Result.Code);
+            Assert.Contains("Pacient: 8001011234\n", File.ReadAllText(GARLARA.Nastav.FILE_LOG_NASTAVENIA));
 
             var adresa = GARLARA.Nastav.SYNC_SSL_SERVICE_ENDPOINT;
             GARLARA.Nastav.SYNC_SSL_SERVICE_ENDPOINT = "http://127.0.0.1:9/bus";

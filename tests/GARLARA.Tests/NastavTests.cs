@@ -10,6 +10,7 @@ namespace GARLARA.Tests
         {
             new Nastav { Lekar = "A11111111", OUtvar = "00020007175" };
             Assert.Equal("A11111111", new Nastav().Lekar);
+            Assert.Equal("1.0.0.0", new Nastav().DajVerziuGARLARA());
 
             var log = Utils.GetLogString();
             Assert.Contains("Lekar: A11111111\n", log);
