@@ -20,8 +20,7 @@ namespace GARLARA.Tests
         public ALOKTests()
         {
             StandIns.Nastav();
-            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "ok")).FullName;
-            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "chyba")).FullName;
+            StandIns.NaPozadi();
         }
 
         /// <summary>Queues the call under the file name and returns the answer it leaves in the OK folder.</summary>
@@ -29,7 +28,7 @@ namespace GARLARA.Tests
         {
             Assert.Null(volanie(subor));
             var cesta = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, subor + ".extension");
-            for (int i = 0; i < 600 && !(File.Exists(cesta) && new FileInfo(cesta).Length > 0); i++) Thread.Sleep(100);
+            StandIns.Pockaj(() => File.Exists(cesta) && new FileInfo(cesta).Length > 0, 60000);
             return File.ReadAllText(cesta);
         }
 

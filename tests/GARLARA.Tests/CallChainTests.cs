@@ -27,14 +27,13 @@ namespace GARLARA.Tests
             StandIns.Nastav();
             StandIns.Answer("TestNaPozadi", "<EmptyDataResponse><Stav>prijate</Stav></EmptyDataResponse>");
             StandIns.Answer("TestChyba", "<Result><Code>E100</Code><Message>Zle data</Message></Result>");
-            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "ok")).FullName;
-            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "chyba")).FullName;
+            StandIns.NaPozadi();
 
             BackgroundService.Instance.CallInBackground<EmptyDataResponse, Poziadavka>(GARLARA.Nastav.PACIENT, new Poziadavka(), "TestNaPozadi", "subor1");
             BackgroundService.Instance.CallInBackground<EmptyDataResponse, Poziadavka>(GARLARA.Nastav.PACIENT, new Poziadavka(), "TestChyba", "subor2");
             var ok = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, "subor1.extension");
             var chyba = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA, "subor2.extension");
-            for (int i = 0; i < 600 && !(File.Exists(ok) && File.Exists(chyba)); i++) Thread.Sleep(100);
+            StandIns.Pockaj(() => File.Exists(ok) && File.Exists(chyba), 60000);
 
             Assert.Contains("<Stav>prijate</Stav>", File.ReadAllText(ok));
             Assert.Contains("E100", File.ReadAllText(chyba));

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using GARLARA.Entity;
 using GARLARA.Entity.eDPN;
 using GARLARA.Sluzby;
@@ -16,8 +15,7 @@ namespace GARLARA.Tests
         public void SickLeaveCertificateIsWrittenQueuedGotSearchedAndCancelled()
         {
             StandIns.Nastav();
-            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "ok")).FullName;
-            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "chyba")).FullName;
+            StandIns.NaPozadi();
             var id = "<IdPotvrdeniaDPN xmlns=\"http://eHealth.gov.sk/Allocation/v1\"><extension>DPN-2025-0001</extension></IdPotvrdeniaDPN>";
             StandIns.Answer("ZapisPotvrdenieDPN_v1", id);
             StandIns.Answer("StornujPotvrdenieDPN_v1", id);
@@ -40,7 +38,7 @@ namespace GARLARA.Tests
 
             Assert.Null(dpn.ZapisPotvrdenieDPN_v1(ehr, "dpn1"));
             var ok = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, "dpn1.extension");
-            for (int i = 0; i < 100 && !File.Exists(ok); i++) Thread.Sleep(100);
+            StandIns.Pockaj(() => File.Exists(ok), 10000);
             Assert.Contains("DPN-2025-0001", File.ReadAllText(ok));
 
             var idPotvrdenia = new IdPotvrdeniaDPN { extension = "DPN-2025-0001" };

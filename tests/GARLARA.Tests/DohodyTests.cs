@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography.Xml;
-using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 using GARLARA.Entity.eDohody;
@@ -45,8 +44,7 @@ namespace GARLARA.Tests
         {
             StandIns.Nastav();
             GARLARA.Nastav.REQUEST_RESPONSE_DIR = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "podpis")).FullName;
-            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "ok")).FullName;
-            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(StandIns.Folder, "chyba")).FullName;
+            StandIns.NaPozadi();
             StandIns.Answer("ZapisDohodu_v2", "<ZapisDohodu_v2_Response xmlns=\"http://eHealth.gov.sk/eDohody/v2\" />");
             StandIns.Answer("UkoncDohodu_v1", "<UkoncDohodu_v1_Response xmlns=\"http://eHealth.gov.sk/eDohody/v1\" />");
 
@@ -62,7 +60,7 @@ namespace GARLARA.Tests
 
             Assert.Null(new Dohody().UkoncDohodu_v1(new UkoncDohodu_v1_Request { DohodaPZS_EXTRACT = Dohoda_v1() }, false, "ukonc1", new OsobneUdaje { Meno = "Jana", ID = "6903015214" }));
             var ok = Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, "ukonc1.extension");
-            for (int i = 0; i < 100 && !File.Exists(ok); i++) Thread.Sleep(100);
+            StandIns.Pockaj(() => File.Exists(ok), 10000);
             Assert.Contains("UkoncDohodu_v1_Response", File.ReadAllText(ok));
             poziadavka = StandIns.LastRequest("UkoncDohodu_v1");
             Assert.True(PodpisSedi(poziadavka));

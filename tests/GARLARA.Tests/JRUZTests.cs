@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using GARLARA.Entity.JRUZ;
 using GARLARA.Sluzby;
 using Xunit;
@@ -69,18 +68,12 @@ namespace GARLARA.Tests
             ping.SpustiNaPozadi();
             try
             {
-                Assert.True(Pockaj(() => !ping.JeOnline));
+                Assert.True(StandIns.Pockaj(() => !ping.JeOnline, 5000));
                 StandIns.Answer("OverVerziuCiselnikov_v1", $"<OverVerziuCiselnikov_Response{Ns} />");
-                Assert.True(Pockaj(() => ping.JeOnline));
+                Assert.True(StandIns.Pockaj(() => ping.JeOnline, 5000));
                 Assert.Contains("<oid>1.3.158.00165387.100.10.1</oid>", StandIns.LastRequest("OverVerziuCiselnikov_v1"));
             }
             finally { GARLARA.Nastav.PING_ONLINE_INTERVAL = interval; }
-        }
-
-        private static bool Pockaj(Func<bool> podmienka)
-        {
-            for (int i = 0; i < 100 && !podmienka(); i++) Thread.Sleep(50);
-            return podmienka();
         }
     }
 }

@@ -41,6 +41,20 @@ namespace GARLARA.Tests
             GARLARA.Nastav.REQUEST_RESPONSE_DIR = null;
         }
 
+        /// <summary>Points the background queue's OK and error folders into the bus folder.</summary>
+        public static void NaPozadi()
+        {
+            GARLARA.Nastav.ADRESAR_NAPOZADI_OK = Directory.CreateDirectory(Path.Combine(Folder, "ok")).FullName;
+            GARLARA.Nastav.ADRESAR_NAPOZADI_CHYBA = Directory.CreateDirectory(Path.Combine(Folder, "chyba")).FullName;
+        }
+
+        /// <summary>Waits at most the given milliseconds for the condition; says whether it came.</summary>
+        public static bool Pockaj(Func<bool> podmienka, int ms)
+        {
+            for (var koniec = DateTime.Now.AddMilliseconds(ms); !podmienka() && DateTime.Now < koniec;) System.Threading.Thread.Sleep(50);
+            return podmienka();
+        }
+
         /// <summary>Writes the answer the bus gives to messages of this class.</summary>
         public static void Answer(string messageClass, string xml) => File.WriteAllText(Path.Combine(Folder, messageClass + ".xml"), xml);
 

@@ -1,7 +1,5 @@
-using System.IO;
 using System.ServiceModel;
 using System.Xml.Linq;
-using System.Xml.Serialization;
 using eHealth.MessageClass.External;
 
 namespace eHealthService
@@ -48,10 +46,7 @@ namespace eHealthService
     {
         public static T DeserializeFromXElement<T>(XElement element)
         {
-            using (var reader = element.CreateReader())
-            {
-                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
-            }
+            return GARLARA.XmlHelper.DeserializeWithBinaryData<T>(element);
         }
     }
 }
