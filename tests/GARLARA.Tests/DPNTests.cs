@@ -44,7 +44,10 @@ namespace GARLARA.Tests
             var idPotvrdenia = new IdPotvrdeniaDPN { extension = "DPN-2025-0001" };
             Assert.Equal("J06.9 DPN-2025-0001", Potvrdenie(dpn.DajPotvrdenieDPN_v1(new IdentifikatorPotvrdeniaDPN { IdPotvrdeniaDPN = idPotvrdenia })));
             Assert.Contains("<extension>DPN-2025-0001</extension>", StandIns.LastRequest("DajPotvrdenieDPN_v1"));
-            Assert.Equal("J06.9 DPN-2025-0001", Potvrdenie(dpn.VyhladajPotvrdenieDPN_v1(new VyhladajPotvrdenieDPN_Criteria { Pacient = new GARLARA.Entity.eDPN.IdPrjZS { extension = "[[ESID]]" } })));
+            Assert.Equal("J06.9 DPN-2025-0001", Potvrdenie(dpn.VyhladajPotvrdenieDPN_v1(new VyhladajPotvrdenieDPN_Criteria { Pacient = new GARLARA.Entity.eDPN.IdPrjZS { extension = "[[ESID]]" }, OdbornyUtvar = new AIIComHealthcareFacility { ComHealthcareFacility_EX = "P91234567801" }, ZdravotnickyPracovnik = new AIIIdentifikaciaZPrac { IdentifikaciaZPrac_EX = "A98765432" } })));
+            poziadavka = StandIns.LastRequest("VyhladajPotvrdenieDPN_v1");
+            Assert.Contains("<ComHealthcareFacility_EX>P91234567801</ComHealthcareFacility_EX>", poziadavka);
+            Assert.Contains("<IdentifikaciaZPrac_EX>A98765432</IdentifikaciaZPrac_EX>", poziadavka);
             Assert.Equal("J06.9 DPN-2025-0001", Potvrdenie(dpn.VyhladajHistoriuPotvrdeniaDPN_v1(new VyhladajHistoriuPotvrdeniaDPN_v1_Request { IdPotvrdeniaDPN = idPotvrdenia })));
             Assert.Equal("DPN-2025-0001", dpn.StornujPotvrdenieDPN_v1(ehr).extension);
         }

@@ -71,13 +71,16 @@ namespace GARLARA.Tests
         public void ReadAgreementsComeWithPersonalDataDecrypted()
         {
             StandIns.Nastav();
-            string Zlozenie(string osoba, string udaje) => $"<DohodaPZS_COMPOSITION xmlns=\"http://eHealth.gov.sk/Allocation/v1\"><Content><{osoba}><EncryptedOsobneUdaje>{udaje}</EncryptedOsobneUdaje></{osoba}></Content></DohodaPZS_COMPOSITION>";
-            StandIns.Answer("DajDohodu_v2", $"<DajDohodu_v2_Response xmlns=\"http://eHealth.gov.sk/eDohody/v2\"><DohodaPZS_EXTRACT>{Zlozenie("PrZS", Sifra(new OsobneUdaje_v2 { Meno = "Eva" }))}</DohodaPZS_EXTRACT></DajDohodu_v2_Response>");
+            string Zlozenie(string osoba, string udaje, string dalej = "") => $"<DohodaPZS_COMPOSITION xmlns=\"http://eHealth.gov.sk/Allocation/v1\"><Content><{osoba}><EncryptedOsobneUdaje>{udaje}</EncryptedOsobneUdaje></{osoba}>{dalej}</Content></DohodaPZS_COMPOSITION>";
+            StandIns.Answer("DajDohodu_v2", $"<DajDohodu_v2_Response xmlns=\"http://eHealth.gov.sk/eDohody/v2\"><DohodaPZS_EXTRACT>{Zlozenie("PrZS", Sifra(new OsobneUdaje_v2 { Meno = "Eva" }), "<Ucinnost><DatumOd>2025-09-01</DatumOd></Ucinnost>")}</DohodaPZS_EXTRACT></DajDohodu_v2_Response>");
             StandIns.Answer("VyhladajDohody_v1", $"<VyhladajDohody_v1_Response xmlns=\"http://eHealth.gov.sk/eDohody/v1\"><DohodaPZS_Zoznam><DohodaPZS_EXTRACT>{Zlozenie("ZakonnyZastupca", Sifra(new OsobneUdaje { ID = "6903015214" }))}</DohodaPZS_EXTRACT></DohodaPZS_Zoznam><PocetNajdenychZaznamov>1</PocetNajdenychZaznamov></VyhladajDohody_v1_Response>");
             StandIns.Answer("VyhladajDohodyOUPZS_v2", $"<VyhladajDohodyOUPZS_v2_Response xmlns=\"http://eHealth.gov.sk/eDohody/v2\"><EncryptedData>{Sifra(new VyhladajDohodyPreOuPZS_v2_Response { DohodaPZS_EXTRACT = new[] { Dohoda() } })}</EncryptedData></VyhladajDohodyOUPZS_v2_Response>");
             var dohody = new Dohody();
 
-            Assert.Equal("Eva", dohody.DajDohodu_v2(new DajDohodu_v2_Request()).DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content.PrZS.OsobneUdajeDecrypted.Meno);
+            var dohoda = dohody.DajDohodu_v2(new DajDohodu_v2_Request { IdDohody = new IdDohodaPZS { extension = "DOH-2025-0042" } }).DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content;
+            Assert.Equal("Eva", dohoda.PrZS.OsobneUdajeDecrypted.Meno);
+            Assert.Equal("2025-09-01", dohoda.Ucinnost.DatumOd);
+            Assert.Contains(">DOH-2025-0042</extension>", StandIns.LastRequest("DajDohodu_v2"));
 
             var najdene = dohody.VyhladajDohody_v1(new VyhladajDohody_v1_Request(), new VyhladajDohodyPZS_v1_Request { RodneCislo = "8001011234" });
             Assert.Equal("6903015214", najdene.DohodaPZS_Zoznam.Single().DohodaPZS_COMPOSITION.Content.ZakonnyZastupca.OsobneUdajeDecrypted.ID);

@@ -10,6 +10,18 @@ namespace GARLARA.Entity.JRUZ {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1", IsNullable=false)]
     public class DajElIdentifikacnyPredmetPrZS_Request {
+        
+        private IdPrZS idPrZSField;
+        
+        /// <remarks/>
+        public IdPrZS IdPrZS {
+            get {
+                return this.idPrZSField;
+            }
+            set {
+                this.idPrZSField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -10,6 +10,18 @@ namespace GARLARA.Entity.JRUZ {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1", IsNullable=false)]
     public class DajOUPZS_Request {
+        
+        private IdOUPZS idOUPZSField;
+        
+        /// <remarks/>
+        public IdOUPZS IdOUPZS {
+            get {
+                return this.idOUPZSField;
+            }
+            set {
+                this.idOUPZSField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -10,6 +10,30 @@ namespace GARLARA.Entity.JRUZ {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1", IsNullable=false)]
     public class DajZP_PrZS_Request {
+        
+        private IdPrZS idPrZSField;
+        
+        private string datumField;
+        
+        /// <remarks/>
+        public IdPrZS IdPrZS {
+            get {
+                return this.idPrZSField;
+            }
+            set {
+                this.idPrZSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Datum {
+            get {
+                return this.datumField;
+            }
+            set {
+                this.datumField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -10,6 +10,18 @@ namespace GARLARA.Entity.JRUZ {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1", IsNullable=false)]
     public class DajZPr_Request {
+        
+        private IdZPr idZPrField;
+        
+        /// <remarks/>
+        public IdZPr IdZPr {
+            get {
+                return this.idZPrField;
+            }
+            set {
+                this.idZPrField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -10,6 +10,42 @@ namespace GARLARA.Entity.JRUZ {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/JRUZ/v1", IsNullable=false)]
     public class VyhladajPoisteniaSP_Request {
+        
+        private IdPrZS idPrZSField;
+        
+        private string datumOdField;
+        
+        private string datumDoField;
+        
+        /// <remarks/>
+        public IdPrZS IdPrZS {
+            get {
+                return this.idPrZSField;
+            }
+            set {
+                this.idPrZSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DatumOd {
+            get {
+                return this.datumOdField;
+            }
+            set {
+                this.datumOdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DatumDo {
+            get {
+                return this.datumDoField;
+            }
+            set {
+                this.datumDoField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -787,6 +787,30 @@ namespace GARLARA.Entity.eDPN {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class AIIComHealthcareFacility {
+
+        private string comHealthcareFacility_RTField;
+
+        private string comHealthcareFacility_EXField;
+
+        /// <remarks/>
+        public string ComHealthcareFacility_RT {
+            get {
+                return this.comHealthcareFacility_RTField;
+            }
+            set {
+                this.comHealthcareFacility_RTField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string ComHealthcareFacility_EX {
+            get {
+                return this.comHealthcareFacility_EXField;
+            }
+            set {
+                this.comHealthcareFacility_EXField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -796,6 +820,30 @@ namespace GARLARA.Entity.eDPN {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class AIIEhrID {
+
+        private string ehrID_RTField;
+
+        private string ehrID_EXField;
+
+        /// <remarks/>
+        public string EhrID_RT {
+            get {
+                return this.ehrID_RTField;
+            }
+            set {
+                this.ehrID_RTField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string EhrID_EX {
+            get {
+                return this.ehrID_EXField;
+            }
+            set {
+                this.ehrID_EXField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -805,6 +853,30 @@ namespace GARLARA.Entity.eDPN {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class AIIEhrSystem {
+
+        private string ehrSystem_RTField;
+
+        private string ehrSystem_EXField;
+
+        /// <remarks/>
+        public string EhrSystem_RT {
+            get {
+                return this.ehrSystem_RTField;
+            }
+            set {
+                this.ehrSystem_RTField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string EhrSystem_EX {
+            get {
+                return this.ehrSystem_EXField;
+            }
+            set {
+                this.ehrSystem_EXField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -814,5 +886,29 @@ namespace GARLARA.Entity.eDPN {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class AIIIdentifikaciaZPrac {
+
+        private string identifikaciaZPrac_RTField;
+
+        private string identifikaciaZPrac_EXField;
+
+        /// <remarks/>
+        public string IdentifikaciaZPrac_RT {
+            get {
+                return this.identifikaciaZPrac_RTField;
+            }
+            set {
+                this.identifikaciaZPrac_RTField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string IdentifikaciaZPrac_EX {
+            get {
+                return this.identifikaciaZPrac_EXField;
+            }
+            set {
+                this.identifikaciaZPrac_EXField = value;
+            }
+        }
     }
 }

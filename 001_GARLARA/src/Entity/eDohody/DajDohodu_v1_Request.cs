@@ -10,5 +10,17 @@ namespace GARLARA.Entity.eDohody {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eDohody/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eDohody/v1", IsNullable=true)]
     public partial class DajDohodu_v1_Request {
+        
+        private IdDohodaPZS idDohodyField;
+        
+        /// <remarks/>
+        public IdDohodaPZS IdDohody {
+            get {
+                return this.idDohodyField;
+            }
+            set {
+                this.idDohodyField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,17 @@ namespace GARLARA.Entity.eDohody {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eDohody/v2")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eDohody/v2", IsNullable=true)]
     public partial class DajDohodu_v2_Request {
+        
+        private IdDohodaPZS idDohodyField;
+        
+        /// <remarks/>
+        public IdDohodaPZS IdDohody {
+            get {
+                return this.idDohodyField;
+            }
+            set {
+                this.idDohodyField = value;
+            }
+        }
     }
 }

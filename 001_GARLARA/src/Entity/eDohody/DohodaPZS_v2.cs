@@ -249,5 +249,17 @@ namespace GARLARA.Entity.eDohody {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class PlatnostDate {
+        
+        private string datumOdField;
+        
+        /// <remarks/>
+        public string DatumOd {
+            get {
+                return this.datumOdField;
+            }
+            set {
+                this.datumOdField = value;
+            }
+        }
     }
 }
