@@ -1438,6 +1438,26 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class ENTITY_NAME_PART {
+        private string valueField;
+        private CS typeField;
+
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public CS type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
 
     [System.Serializable]
@@ -1446,6 +1466,26 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class POSTAL_ADDRESS_PART {
+        private string valueField;
+        private CS typeField;
+
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public CS type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
 
     [System.Serializable]
@@ -1454,6 +1494,26 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class RELATED_PARTY {
+        private II partyField;
+        private TEXT relationshipField;
+
+        public II party {
+            get {
+                return this.partyField;
+            }
+            set {
+                this.partyField = value;
+            }
+        }
+
+        public TEXT relationship {
+            get {
+                return this.relationshipField;
+            }
+            set {
+                this.relationshipField = value;
+            }
+        }
     }
 
     [System.Serializable]
@@ -1462,6 +1522,57 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class ATTESTATION_INFO {
+        private FUNCTIONAL_ROLE attesterField;
+        private TS timeField;
+        private ED proofField;
+        private II[] targetField;
+        private bool is_pendingField;
+
+        public FUNCTIONAL_ROLE attester {
+            get {
+                return this.attesterField;
+            }
+            set {
+                this.attesterField = value;
+            }
+        }
+
+        public TS time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+
+        public ED proof {
+            get {
+                return this.proofField;
+            }
+            set {
+                this.proofField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("target")]
+        public II[] target {
+            get {
+                return this.targetField;
+            }
+            set {
+                this.targetField = value;
+            }
+        }
+
+        public bool is_pending {
+            get {
+                return this.is_pendingField;
+            }
+            set {
+                this.is_pendingField = value;
+            }
+        }
     }
 
     [System.Serializable]
@@ -1470,5 +1581,57 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class EXTRACT_CRITERIA {
+        private IVLTS time_periodField;
+        private string[] archetype_idsField;
+        private II[] rc_idsField;
+        private bool all_versionsField;
+        private bool multimedia_includedField;
+
+        public IVLTS time_period {
+            get {
+                return this.time_periodField;
+            }
+            set {
+                this.time_periodField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("archetype_ids")]
+        public string[] archetype_ids {
+            get {
+                return this.archetype_idsField;
+            }
+            set {
+                this.archetype_idsField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("rc_ids")]
+        public II[] rc_ids {
+            get {
+                return this.rc_idsField;
+            }
+            set {
+                this.rc_idsField = value;
+            }
+        }
+
+        public bool all_versions {
+            get {
+                return this.all_versionsField;
+            }
+            set {
+                this.all_versionsField = value;
+            }
+        }
+
+        public bool multimedia_included {
+            get {
+                return this.multimedia_includedField;
+            }
+            set {
+                this.multimedia_includedField = value;
+            }
+        }
     }
 }

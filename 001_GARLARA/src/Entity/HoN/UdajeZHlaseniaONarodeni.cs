@@ -1,5 +1,6 @@
 namespace GARLARA.Entity.HoN {
     using System.Xml.Serialization;
+    using GARLARA.Entity.eDohody;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -156,7 +157,7 @@ namespace GARLARA.Entity.HoN {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
-    public partial class CVOkres {
+    public partial class CVOkres : CV {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -164,7 +165,7 @@ namespace GARLARA.Entity.HoN {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
-    public partial class CVObec {
+    public partial class CVObec : CV {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -173,6 +174,28 @@ namespace GARLARA.Entity.HoN {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
     public partial class ZaznamZdravotnejPoistovne {
+        
+        private IIZP idZPField;
+        
+        private string idPoistencaZPField;
+        
+        public IIZP idZP {
+            get {
+                return this.idZPField;
+            }
+            set {
+                this.idZPField = value;
+            }
+        }
+        
+        public string idPoistencaZP {
+            get {
+                return this.idPoistencaZPField;
+            }
+            set {
+                this.idPoistencaZPField = value;
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -180,6 +203,6 @@ namespace GARLARA.Entity.HoN {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/Allocation/v1")]
-    public partial class ZaznamMatriky {
+    public partial class ZaznamMatriky : OsobaZakladna {
     }
 }

@@ -848,6 +848,21 @@ namespace GARLARA.Entity.MPD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://eHealth.gov.sk/MPD/v1")]
     public class PreskripcnyZaznam
     {
+
+        private II idPreskripcnehoZaznamuField;
+
+        /// <remarks/>
+        public II IdPreskripcnehoZaznamu
+        {
+            get
+            {
+                return this.idPreskripcnehoZaznamuField;
+            }
+            set
+            {
+                this.idPreskripcnehoZaznamuField = value;
+            }
+        }
     }
 
     /// <remarks/>
