@@ -36,14 +36,17 @@ namespace GARLARA.Tests
         public void SpravyPreZdravotnickehoPracovnika()
         {
             StandIns.Answer("DajSpravyPreZdravPracovnika_v2", $"<SpravyZoznam_v2{NS}><Sprava><IdSpravy>7</IdSpravy><PredmetSpravy>Vysledok</PredmetSpravy><StavPrecitania>false</StavPrecitania></Sprava></SpravyZoznam_v2>");
-            StandIns.Answer("ZapisPrecitanieSpravy", $"<IdentifikatorZaznamu{NS}/>");
+            StandIns.Answer("ZapisPrecitanieSpravy", $"<IdentifikatorZaznamu{NS}><IdZaznamu>ZAZ7</IdZaznamu></IdentifikatorZaznamu>");
             var kriteria = new SpravyCriteria { StavPrecitania = "N" };
 
             var spravy = alok.DajSpravyPreZdravPracovnika_v2(kriteria);
             Assert.Equal(7, spravy.Sprava[0].IdSpravy);
             Assert.Equal("Vysledok", spravy.Sprava[0].PredmetSpravy);
             Assert.Contains("<StavPrecitania>N</StavPrecitania>", StandIns.LastRequest("DajSpravyPreZdravPracovnika_v2"));
-            Assert.True(alok.ZapisPrecitanieSpravy(new IdentifikatorSpravy()).OK);
+            var precitanie = alok.ZapisPrecitanieSpravy(new IdentifikatorSpravy { IdSpravy = spravy.Sprava[0].IdSpravy });
+            Assert.True(precitanie.OK);
+            Assert.Equal("ZAZ7", precitanie.IdZaznamu);
+            Assert.Contains("<IdSpravy>7</IdSpravy>", StandIns.LastRequest("ZapisPrecitanieSpravy"));
 
             Assert.Contains("<PredmetSpravy>Vysledok</PredmetSpravy>", NaPozadi(s => alok.DajSpravyPreZdravPracovnika_v2(kriteria, s), "spravy"));
             Assert.Contains("<IdentifikatorZaznamu", NaPozadi(s => alok.ZapisPrecitanieSpravy(new IdentifikatorSpravy(), s), "precitanie"));
@@ -54,11 +57,12 @@ namespace GARLARA.Tests
         {
             StandIns.Answer("DajLaboratornyVysledok_v2", Extrakt);
 
-            var vysledok = alok.DajLaboratornyVysledok_v2(new LaboratornyVysledokIdentifikator_v2 { Pacient = pacient, Vysledok = new Dohody.IdLaboratornyVysledok { extension = "LAB1" } });
+            var vysledok = alok.DajLaboratornyVysledok_v2(new LaboratornyVysledokIdentifikator_v2 { Pacient = pacient, Vysledok = new Dohody.IdLaboratornyVysledok { extension = "LAB1" }, Vzorka = new IdLaboratornaVzorkaCriteria { extension = "VZ1" } });
 
             Assert.Equal("NZIS", vysledok.ehr_system.extension);
             var poziadavka = StandIns.LastRequest("DajLaboratornyVysledok_v2");
             Assert.Contains("<extension>LAB1</extension>", poziadavka);
+            Assert.Contains("<extension>VZ1</extension>", poziadavka);
             Assert.Contains("<extension>" + CCWrapper.CryptoController.CreateEsid("8001011234", null, null) + "</extension>", poziadavka);
         }
 
@@ -70,13 +74,16 @@ namespace GARLARA.Tests
             StandIns.Answer("ZapisReakcieNaOckovanie", $"<ZapisReakcieNaOckovanie_Response{NS}><IdZaznamu>REA1</IdZaznamu></ZapisReakcieNaOckovanie_Response>");
             StandIns.Answer("VyhladajOckovaniaPacienta", Extrakt);
             StandIns.Answer("VyhladajOckovaniaPacienta_v2", Extrakt);
-            StandIns.Answer("VyhladajPlanovaneOckovaniaPacienta", $"<PlanovaneOckovanie{NS}><Termin>2025-03-01</Termin></PlanovaneOckovanie>");
+            StandIns.Answer("VyhladajPlanovaneOckovaniaPacienta", $"<PlanovaneOckovanie{NS}><Termin>2025-03-01</Termin><DruhOckovania><codeValue>DRUH1</codeValue></DruhOckovania></PlanovaneOckovanie>");
 
             Assert.Equal("OCK1", alok.ZapisOckovanie(ehr).IdOckovania);
             Assert.Equal("REA1", alok.ZapisReakcieNaOckovanie(ehr).IdZaznamu);
             Assert.Equal("NZIS", alok.VyhladajOckovaniaPacienta(new VyhladajOckovaniaCriteria { Pacient = pacient }).ehr_system.extension);
-            Assert.Equal("NZIS", alok.VyhladajOckovaniaPacienta_v2(new VyhladajOckovaniaCriteria_v2 { Pacient = pacient }).ehr_system.extension);
-            Assert.Equal("2025-03-01", alok.VyhladajPlanovaneOckovaniaPacienta(new IdentifikaciaPacienta { Pacient = pacient }).Termin);
+            Assert.Equal("NZIS", alok.VyhladajOckovaniaPacienta_v2(new VyhladajOckovaniaCriteria_v2 { Pacient = pacient, DruhOckovania = new ACV { codeValue = "DRUH2" } }).ehr_system.extension);
+            Assert.Contains("<codeValue>DRUH2</codeValue>", StandIns.LastRequest("VyhladajOckovaniaPacienta_v2"));
+            var planovane = alok.VyhladajPlanovaneOckovaniaPacienta(new IdentifikaciaPacienta { Pacient = pacient });
+            Assert.Equal("2025-03-01", planovane.Termin);
+            Assert.Equal("DRUH1", planovane.DruhOckovania[0].codeValue);
             Assert.Equal("OCK1", alok.StornujOckovaciZaznam(ehr).IdOckovania);
             Assert.Equal("OCK1", alok.StornujReakciuNaOckovanie(ehr).IdOckovania);
 
