@@ -87,19 +87,24 @@ namespace GARLARA.Tests
         [Fact]
         public void ZaznamyOVysetreniach()
         {
-            var id = $"<IdZaznamuVysetrenia{NS}/>";
-            var volania = new (string trieda, string odpoved, Func<COMEnvelopeResponse> volanie)[]
+            var id = $"<IdZaznamuVysetrenia{NS}><extension>ZV-1</extension></IdZaznamuVysetrenia>";
+            var esid = CCWrapper.CryptoController.CreateEsid("8001011234", null, null);
+            IdZaznamuVysetrenia zapisany = null, stornovany = null;
+            VyhladajMojeRestrikcieZaznamov_Response restrikcie = null;
+            PrevezmiVymennyListok_Response listok = null;
+            var volania = new (string trieda, string odpoved, string poslane, Func<COMEnvelopeResponse> volanie)[]
             {
-                ("ZapisZaznamOVysetreni_v7", id, () => alok.ZapisZaznamOVysetreni_v7(ehr)),
-                ("VyhladajZaznamyOVysetreniach_v8", Extrakt, () => alok.VyhladajZaznamyOVysetreniach_v8(new ZaznamOVysetreniCriteria_v5())),
-                ("VyhladajZaznamyOVysetreniPreZiadatela_v8", Extrakt, () => alok.VyhladajZaznamyOVysetreniPreZiadatela_v8(new VyhladajZaznamyOVysetreniachPreZiadatela_v7_Request())),
-                ("DajZaznamOVysetreni_v8", Extrakt, () => alok.DajZaznamOVysetreni_v8(new IdentifikatorZaznamuVysetrenia())),
-                ("StornujZaznamOVysetreni_v7", id, () => alok.StornujZaznamOVysetreni_v7(ehr)),
-                ("VyhladajMojeRestrikcieZaznamov_v2", $"<VyhladajMojeRestrikcieZaznamov_Response{NS}/>", () => alok.VyhladajMojeRestrikcieZaznamov_v2(new VyhladajMojeRestrikcieZaznamov_v2_Request())),
-                ("NastavRestrikciuZaznamu_v1", "<EmptyDataResponse/>", () => alok.NastavRestrikciuZaznamu_v1(ehr)),
-                ("PrevezmiVymennyListok_v6", $"<PrevezmiVymennyListok_Response{NS}/>", () => alok.PrevezmiVymennyListok_v6(new PrevezmiVymennyListok_Request())),
+                ("ZapisZaznamOVysetreni_v7", id, esid, () => zapisany = alok.ZapisZaznamOVysetreni_v7(ehr)),
+                ("VyhladajZaznamyOVysetreniach_v8", Extrakt, "<DatumVysetreniaOd>2025-01-01</DatumVysetreniaOd>", () => alok.VyhladajZaznamyOVysetreniach_v8(new ZaznamOVysetreniCriteria_v5 { Pacient = pacient, DatumVysetreniaOd = "2025-01-01" })),
+                ("VyhladajZaznamyOVysetreniPreZiadatela_v8", Extrakt, "<DatumVysetreniaDo>2025-06-30</DatumVysetreniaDo>", () => alok.VyhladajZaznamyOVysetreniPreZiadatela_v8(new VyhladajZaznamyOVysetreniachPreZiadatela_v7_Request { Pacient = pacient, DatumVysetreniaDo = "2025-06-30" })),
+                ("DajZaznamOVysetreni_v8", Extrakt, "<extension>ZV-1</extension>", () => alok.DajZaznamOVysetreni_v8(new IdentifikatorZaznamuVysetrenia { IdZaznamuVysetrenia = zapisany })),
+                ("StornujZaznamOVysetreni_v7", id, esid, () => stornovany = alok.StornujZaznamOVysetreni_v7(ehr)),
+                ("VyhladajMojeRestrikcieZaznamov_v2", $"<VyhladajMojeRestrikcieZaznamov_Response{NS}>{id}</VyhladajMojeRestrikcieZaznamov_Response>", esid, () => restrikcie = alok.VyhladajMojeRestrikcieZaznamov_v2(new VyhladajMojeRestrikcieZaznamov_v2_Request { Pacient = pacient })),
+                ("NastavRestrikciuZaznamu_v1", "<EmptyDataResponse/>", esid, () => alok.NastavRestrikciuZaznamu_v1(ehr)),
+                ("PrevezmiVymennyListok_v6", $"<PrevezmiVymennyListok_Response{NS}><OdporucaneVysetrenie><IDVymennehoListku><IDVymennehoListku_EX>VL-9</IDVymennehoListku_EX></IDVymennehoListku><PozadovaneVysetrenie>RTG</PozadovaneVysetrenie></OdporucaneVysetrenie></PrevezmiVymennyListok_Response>",
+                    "<IDVymennehoListku_EX>VL-9</IDVymennehoListku_EX>", () => listok = alok.PrevezmiVymennyListok_v6(new PrevezmiVymennyListok_Request { IDVymennehoListku = new AIIIDVymennehoListku { IDVymennehoListku_EX = "VL-9" } })),
             };
-            foreach (var (trieda, odpoved, volanie) in volania)
+            foreach (var (trieda, odpoved, poslane, volanie) in volania)
             {
                 StandIns.Answer(trieda, odpoved);
                 var odpovedSluzby = volanie();
@@ -107,7 +112,12 @@ namespace GARLARA.Tests
                 Assert.Equal(trieda, odpovedSluzby.MessageInfo.Class);
                 Assert.Contains("<" + odpovedSluzby.GetType().Name, odpovedSluzby.XMLOdpovedBody);
                 if (odpovedSluzby is EHR_EXTRACT extrakt) Assert.Equal("NZIS", extrakt.ehr_system.extension);
+                Assert.Contains(poslane, StandIns.LastRequest(trieda));
             }
+            Assert.Equal("ZV-1", zapisany.extension);
+            Assert.Equal("ZV-1", stornovany.extension);
+            Assert.Equal("ZV-1", restrikcie.IdZaznamuVysetrenia[0].extension);
+            Assert.Equal("RTG", listok.OdporucaneVysetrenie.PozadovaneVysetrenie);
 
             Assert.Contains("<IdZaznamuVysetrenia", NaPozadi(s => alok.ZapisZaznamOVysetreni_v7(ehr, s), "zaznam"));
         }
