@@ -1349,19 +1349,51 @@ namespace GARLARA.Entity.EZKO {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
-    public class TypStrankyEZK {
+    public enum TypStrankyEZK {
+        
+        /// <remarks/>
+        PacientskySumar,
+        
+        /// <remarks/>
+        KontaktneUdaje,
+        
+        /// <remarks/>
+        DoplnujuceInformacie,
+        
+        /// <remarks/>
+        UzivanieVolnopredajnychLiekov,
+        
+        /// <remarks/>
+        OsobnyUcetPoistenca,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalAccountInsuranceManagement/v1")]
-    public class VyhladajOsobnyUcetPoistencaVstupTyp {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eHealth.gov.sk/EzkPersonalAccountInsuranceManagement/v1")]
+    public enum VyhladajOsobnyUcetPoistencaVstupTyp {
+        
+        /// <remarks/>
+        UstavnaZS,
+        
+        /// <remarks/>
+        AmbulantnaZS,
+        
+        /// <remarks/>
+        LiekZdravotnickaPomocka,
+        
+        /// <remarks/>
+        DopravnaZS,
+        
+        /// <remarks/>
+        Dispenzarizacia,
+        
+        /// <remarks/>
+        FNS,
+        
+        /// <remarks/>
+        CakacieListiny,
     }
 
     /// <remarks/>
@@ -1372,6 +1404,17 @@ namespace GARLARA.Entity.EZKO {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
     public class DajOriginalnyZdravotnyZaznam_Request {
+        
+        private II rcIdField;
+        
+        public II RcId {
+            get {
+                return this.rcIdField;
+            }
+            set {
+                this.rcIdField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -1382,6 +1425,17 @@ namespace GARLARA.Entity.EZKO {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
     public class DajOriginalnyZdravotnyZaznam_Response : COMEnvelopeResponse {
+        
+        private string originalnyZdravotnyZaznamField;
+        
+        public string OriginalnyZdravotnyZaznam {
+            get {
+                return this.originalnyZdravotnyZaznamField;
+            }
+            set {
+                this.originalnyZdravotnyZaznamField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -1392,5 +1446,16 @@ namespace GARLARA.Entity.EZKO {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/eHealthArchivation/v1", IsNullable=true)]
     public class OverPristupKOriginalnemuZdravotnemuZaznamu_Request {
+        
+        private II rcIdField;
+        
+        public II RcId {
+            get {
+                return this.rcIdField;
+            }
+            set {
+                this.rcIdField = value;
+            }
+        }
     }
 }

@@ -277,7 +277,7 @@ namespace GARLARA.Entity.EZKO
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
-    public partial class PatientSummaryRegionMetaData {
+    public partial class PatientSummaryRegionMetaData : PatientSummaryRegionData {
     }
 
     /// <remarks/>
@@ -287,5 +287,30 @@ namespace GARLARA.Entity.EZKO
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
     public partial class PatientSummaryOneItemRegionMetaData {
+        
+        private bool ajZruseneZaznamyField;
+        
+        private bool ajZruseneZaznamyFieldSpecified;
+        
+        /// <remarks/>
+        public bool AjZruseneZaznamy {
+            get {
+                return this.ajZruseneZaznamyField;
+            }
+            set {
+                this.ajZruseneZaznamyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AjZruseneZaznamySpecified {
+            get {
+                return this.ajZruseneZaznamyFieldSpecified;
+            }
+            set {
+                this.ajZruseneZaznamyFieldSpecified = value;
+            }
+        }
     }
 }

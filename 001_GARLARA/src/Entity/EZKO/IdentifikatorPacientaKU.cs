@@ -88,7 +88,7 @@ namespace GARLARA.Entity.EZKO
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1", IsNullable=true)]
-    public partial class IdentifikatorPacienta_v3 {
+    public partial class IdentifikatorPacienta_v3 : IdentifikatorPacientaKU {
     }
 
     /// <remarks/>
@@ -98,6 +98,6 @@ namespace GARLARA.Entity.EZKO
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1", IsNullable=true)]
-    public partial class IdentifikatorPacienta_v4 {
+    public partial class IdentifikatorPacienta_v4 : IdentifikatorPacientaKU {
     }
 }

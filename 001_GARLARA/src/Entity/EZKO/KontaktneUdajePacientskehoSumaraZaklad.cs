@@ -116,6 +116,30 @@ namespace GARLARA.Entity.EZKO
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
     public partial class PatientPersonalInfoData {
+        
+        private CeleMenoOsoby menoField;
+        
+        private AdresaOsoby adresaField;
+        
+        /// <remarks/>
+        public CeleMenoOsoby Meno {
+            get {
+                return this.menoField;
+            }
+            set {
+                this.menoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AdresaOsoby Adresa {
+            get {
+                return this.adresaField;
+            }
+            set {
+                this.adresaField = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -124,6 +148,6 @@ namespace GARLARA.Entity.EZKO
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
-    public partial class PacientskySumarKontaktneUdajeOdpovedData {
+    public partial class PacientskySumarKontaktneUdajeOdpovedData : PacientskySumarKontaktneUdajeData {
     }
 }

@@ -248,7 +248,7 @@ namespace GARLARA.Entity.EZKO {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
-    public partial class IdPolozkaCiselnikaType {
+    public partial class IdPolozkaCiselnikaType : CV {
     }
 
     /// <remarks/>
@@ -257,6 +257,6 @@ namespace GARLARA.Entity.EZKO {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
-    public partial class IdPolozkaCiselnikaTypeRequired {
+    public partial class IdPolozkaCiselnikaTypeRequired : CV {
     }
 }

@@ -204,6 +204,6 @@ namespace GARLARA.Entity.EZKO {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkHealthRecordManagement/v1")]
-    public partial class IdPolozkaCiselnika {
+    public partial class IdPolozkaCiselnika : CV {
     }
 }

@@ -682,32 +682,100 @@ namespace GARLARA.Entity.EZKO {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/EzkPersonalDataManagement/v1")]
     public partial class CeleMenoOsoby {
+        
+        private string menoField;
+        
+        private string priezviskoField;
+        
+        private IdPolozkaCiselnikaType titulPredField;
+        
+        private IdPolozkaCiselnikaType titulZaField;
+        
+        /// <remarks/>
+        public string Meno {
+            get {
+                return this.menoField;
+            }
+            set {
+                this.menoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Priezvisko {
+            get {
+                return this.priezviskoField;
+            }
+            set {
+                this.priezviskoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IdPolozkaCiselnikaType TitulPred {
+            get {
+                return this.titulPredField;
+            }
+            set {
+                this.titulPredField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IdPolozkaCiselnikaType TitulZa {
+            get {
+                return this.titulZaField;
+            }
+            set {
+                this.titulZaField = value;
+            }
+        }
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
-    public partial class ZapisSuhlasuTypSuhlasu {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
+    public enum ZapisSuhlasuTypSuhlasu {
+        
+        /// <remarks/>
+        ExplicitnySuhlas,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
-    public partial class ExplicitnySuhlasNaStrankuTypStrankyEZK {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
+    public enum ExplicitnySuhlasNaStrankuTypStrankyEZK {
+        
+        /// <remarks/>
+        PacientskySumar,
+        
+        /// <remarks/>
+        KontaktneUdaje,
+        
+        /// <remarks/>
+        DoplnujuceInformacie,
+        
+        /// <remarks/>
+        UzivanieVolnopredajnychLiekov,
+        
+        /// <remarks/>
+        OsobnyUcetPoistenca,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
-    public partial class SubjektTypOidSubjektu {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://eHealth.gov.sk/SpravaSuhlasov/v1")]
+    public enum SubjektTypOidSubjektu {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1.3.158.00165387.100.40.70")]
+        OUPZS,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1.3.158.00165387.100.40.90")]
+        ZPr,
     }
 }
