@@ -42,13 +42,14 @@ namespace GARLARA.Tests
             var pacient = new PERSON { name = new[] { new ENTITY_NAME { name_part = new[] { new ENTITY_NAME_PART { value = "Mrkvicka" } } } } };
             var podpis = new ATTESTATION_INFO { target = new[] { new II("ERP-7", "1.3.158.00165387.100.40.40") } };
 
-            var odpoved = new MPD().ZapisERecept(new EHR_EXTRACT { rm_id = "ERecept", demographic_extract = pacient, all_compositions = new[] { new COMPOSITION { attestations = new[] { podpis } } } });
+            var odpoved = new MPD().ZapisERecept(new EHR_EXTRACT { rm_id = "ERecept", time_created = new TS { time = "20250102103000" }, demographic_extract = pacient, all_compositions = new[] { new COMPOSITION { attestations = new[] { podpis } } } });
 
             Assert.True(odpoved.ZapisUspesny);
             Assert.Equal("R123", odpoved.IdReceptu.extension);
             Assert.Contains("<rm_id>ERecept</rm_id>", StandIns.LastRequest("ZapisERecept"));
             Assert.Equal("PZ1", odpoved.PreskripcneZaznamy[0].IdPreskripcnehoZaznamu.extension);
             Assert.Matches(@"<name_part>\s*<value>Mrkvicka</value>", StandIns.LastRequest("ZapisERecept"));
+            Assert.Matches(@"<time_created>\s*<time>20250102103000</time>", StandIns.LastRequest("ZapisERecept"));
             Assert.Matches(@"<attestations>\s*<target>\s*<extension>ERP-7</extension>", StandIns.LastRequest("ZapisERecept"));
         }
 

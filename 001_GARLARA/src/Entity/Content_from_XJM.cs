@@ -1132,6 +1132,16 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class TS : QUANTITY {
+        private string timeField;
+
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
     }
 
     [System.Serializable]
@@ -1158,6 +1168,27 @@ namespace GARLARA.Entity
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "CEN/13606/RM")]
     public class IVLTS : DATA_VALUE {
+        private TS lowField;
+
+        private TS highField;
+
+        public TS low {
+            get {
+                return this.lowField;
+            }
+            set {
+                this.lowField = value;
+            }
+        }
+
+        public TS high {
+            get {
+                return this.highField;
+            }
+            set {
+                this.highField = value;
+            }
+        }
     }
 
     [System.Serializable]
