@@ -34,7 +34,7 @@ namespace GARLARA.Tests
             var com = Activated();
             void Fails<T>(uint hresult, Action call) where T : Exception => Assert.Equal(unchecked((int)hresult), Assert.Throws<T>(call).HResult);
             Fails<IncorrectChallengeFormatCOMException>(0xE7570013, () => com.GetPatientData(PatientData.BirthNumber, PresenceConfirmationLevel.ChallengeResponse, ""));
-            Fails<RequestedOperationFailedCOMException>(0xE800CC02, () => com.ExtractPatientIdentifierFromEsid("bmll", out _, out _, out _));
+            Fails<RequestedOperationFailedCOMException>(0xE7570002, () => com.ExtractPatientIdentifierFromEsid("bmll", out _, out _, out _));
             string card = Controller.CardFile, patientCard = Controller.PatientCardFile;
             Controller.CardFile = Controller.PatientCardFile = "missing";
             try

@@ -3,8 +3,8 @@ namespace Welteria.Client.CryptoController.Interop
     internal class CardDeauthenticationCOMException : System.Runtime.InteropServices.COMException
     {
         /// <summary>
-        /// Matches CardDeauthentication in the ErrorCodes table, but the constructor never assigns
-        /// it, so HResult keeps the generic COMException code.
+        /// Matches CardDeauthentication in the ErrorCodes table; the constructor sets it as the
+        /// HResult that COM callers see.
         /// </summary>
         private const int _HResult = unchecked((int)0xE7570009);
         internal int ResultCode { get; private set; }
@@ -13,6 +13,7 @@ namespace Welteria.Client.CryptoController.Interop
         {
             // The raw result code is kept separately, since the HRESULT does not carry it.
             this.ResultCode = mdProxyResultCode;
+            this.HResult = _HResult;
         }
     }
 }

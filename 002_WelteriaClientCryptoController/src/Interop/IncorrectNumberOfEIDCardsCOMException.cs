@@ -29,16 +29,13 @@ namespace Welteria.Client.CryptoController.Interop
         {
         }
 
-        /// <summary>
-        /// No HResult is assigned in this constructor, so the exception carries the generic
-        /// COMException code.
-        /// </summary>
         internal IncorrectNumberOfEIDCardsCOMException(
             NumberOfEIDCardsDetectedErrorCode errorCode,
             int numberOfCardsDetected,
             String message) :
             base(message)
         {
+            this.HResult = _HResult;
             this.DetectedCardsErrorCode = errorCode;
             this.NumberOfCardsDetected = numberOfCardsDetected;
         }

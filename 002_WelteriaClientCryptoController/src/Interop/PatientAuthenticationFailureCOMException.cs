@@ -6,11 +6,7 @@ namespace Welteria.Client.CryptoController.Interop
     [Serializable]
     public class PatientAuthenticationFailureCOMException : System.Exception
     {
-        /// <summary>
-        /// unchecked keeps the bit pattern of 0xE800CC08, which exceeds int.MaxValue, as a negative
-        /// int.
-        /// </summary>
-        const int _HResult = unchecked((int)0xE800CC08);
+        const int _HResult = unchecked((int)Welteria.Client.CryptoController.Interop.Constants.ErrorCodes.PatientAuthenticationFailure);
 
         protected PatientAuthenticationFailureCOMException(SerializationInfo serializationInfo, StreamingContext context) : base(serializationInfo, context)
         {

@@ -10,7 +10,7 @@ namespace Welteria.Client.CryptoController.Interop
         /// Differs from the authentication-failure code so COM callers can tell the two failures
         /// apart.
         /// </summary>
-        const int _HResult = unchecked((int)0xE800CC02);
+        const int _HResult = unchecked((int)Welteria.Client.CryptoController.Interop.Constants.ErrorCodes.RequestedOperationFailed);
 
         protected RequestedOperationFailedCOMException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
         {

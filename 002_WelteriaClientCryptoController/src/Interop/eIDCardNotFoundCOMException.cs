@@ -24,7 +24,7 @@ namespace Welteria.Client.CryptoController.Interop
         internal eIDCardNotFoundCOMException(
             String message,
             Exception InnerException) :
-            base(message)
+            base(message, InnerException)
         {
             this.HResult = _HResult;
         }
