@@ -46,6 +46,8 @@ namespace GARLARA
                 return;
 
             kontrolujStavThread = new System.Threading.Thread(new System.Threading.ThreadStart(KontrolujStav));
+            // A background thread, so that it does not keep the application's process alive.
+            kontrolujStavThread.IsBackground = true;
             kontrolujStavThread.Start();
         }
 

@@ -169,8 +169,8 @@ namespace GARLARA
         }
 
         /// <summary>
-        /// Returns only the patient identifier. The composition hashes and the signature status are
-        /// discarded.
+        /// Returns only the patient identifier, and only when the ESID's signature verifies; any other
+        /// signature status throws. The composition hashes are discarded.
         /// </summary>
         public string DesifrujEsid(string esidSifrovany)
         {
@@ -178,6 +178,8 @@ namespace GARLARA
             CompositionHashCollection compositionHashes;
             EsidSignatureStatus esidSignatureStatus;
             CCWrapper.CryptoController.ExtractPatientIdentifierFromEsid(esidSifrovany, out patientIdentifier, out compositionHashes, out esidSignatureStatus);
+            if (esidSignatureStatus != EsidSignatureStatus.OK)
+                throw new Exception("Podpis ESID nie je platný: " + esidSignatureStatus);
             return patientIdentifier;
         }
     }

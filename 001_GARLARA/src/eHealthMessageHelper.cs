@@ -88,11 +88,11 @@ namespace GARLARA
             nsmgr.AddNamespace("mpd", "http://eHealth.gov.sk/MPD/v1");
             nsmgr.AddNamespace("CEN", "CEN/13606/RM");
 
-            // Each extension gets a GenId with a different base day, so the two ids produced in
-            // the same millisecond still differ.
+            // Each extension gets a GenId with a different base day, so the ids produced in the
+            // same millisecond still differ.
             xmlRequest.InnerXml = xmlRequest.InnerXml.Replace("{ERextension}", GenId(1));
             xmlRequest.InnerXml = xmlRequest.InnerXml.Replace("{ERextension2}", GenId(5));
-            xmlRequest.InnerXml = xmlRequest.InnerXml.Replace("{PZextension}", GenId(1));
+            xmlRequest.InnerXml = xmlRequest.InnerXml.Replace("{PZextension}", GenId(3));
             //aj extension na PZ-ka je vlastne jedinecne ID
             xmlRequest.InnerXml = xmlRequest.InnerXml.Replace("[[Poistovna]]", null);
 

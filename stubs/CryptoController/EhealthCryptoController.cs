@@ -120,23 +120,32 @@ namespace Welteria.Client
 
         public byte[] DecryptDataForHealthProfessional(byte[] encryptedData) => DecryptDataForProfessional(encryptedData);
 
-        /// <summary>The ESID is the patient identifier, encoded so that it reads back.</summary>
+        /// <summary>The ESID is the patient identifier with the identity provider's signature of it, encoded so that it reads back.</summary>
         public string CreateEsid(string identifier, SecurityToken token, string eHtalkMessage)
         {
             if (string.IsNullOrEmpty(identifier))
                 throw new RequestedOperationFailedException("No patient identifier for the ESID.");
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes("ESID:" + identifier));
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes("ESID:" + identifier + ":" + EsidSignature(identifier)));
         }
 
-        /// <summary>The out types are the caller's own: the hash list stays empty, the status says OK.</summary>
+        // The identity provider's signature stands as an HMAC with the stand-in key.
+        private static string EsidSignature(string identifier)
+        {
+            using (var hmac = new HMACSHA256(NzisKey))
+                return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(identifier)));
+        }
+
+        /// <summary>The out types are the caller's own: the hash list stays empty, the status is OK when the signature verifies, else InvalidSignature.</summary>
         public void ExtractPatientIdentifierFromEsid<THashes, TStatus>(string base64EncodedEsid, out string patientIdentifier, out THashes compositionsHashList, out TStatus signatureStatus)
         {
             var esid = Encoding.UTF8.GetString(Convert.FromBase64String(base64EncodedEsid));
-            if (!esid.StartsWith("ESID:"))
+            var signature = esid.LastIndexOf(':');
+            if (!esid.StartsWith("ESID:") || signature < 5)
                 throw new RequestedOperationFailedException("Not an ESID.");
-            patientIdentifier = esid.Substring(5);
+            patientIdentifier = esid.Substring(5, signature - 5);
             compositionsHashList = default(THashes);
-            signatureStatus = (TStatus)(object)eHealth.Security.Esid.EsidSignatureStatus.OK;
+            signatureStatus = (TStatus)(object)(esid.Substring(signature + 1) == EsidSignature(patientIdentifier)
+                ? eHealth.Security.Esid.EsidSignatureStatus.OK : eHealth.Security.Esid.EsidSignatureStatus.InvalidSignature);
         }
     }
 

@@ -43,6 +43,11 @@ namespace GARLARA.Tests
             Assert.Contains($"<Den>{DateTime.Now:yyyy-MM-dd}</Den>", request);
             Assert.Contains("<Esid>" + CCWrapper.CryptoController.CreateEsid("8001011234", null, null) + "</Esid>", request);
             Assert.Contains("<IdentifikatorOUPZS rootOID=\"1.3.158.00165387.100.40.70\" extension=\"00020007175\" />", request);
+
+            // A call whose answer cannot be written does not stop the calls queued after it.
+            BackgroundService.Instance.CallInBackground<EmptyDataResponse, Poziadavka>(GARLARA.Nastav.PACIENT, new Poziadavka(), "TestNaPozadi", "chyba/subor4");
+            BackgroundService.Instance.CallInBackground<EmptyDataResponse, Poziadavka>(GARLARA.Nastav.PACIENT, new Poziadavka(), "TestNaPozadi", "subor5");
+            Assert.True(StandIns.Pockaj(() => File.Exists(Path.Combine(GARLARA.Nastav.ADRESAR_NAPOZADI_OK, "subor5.extension")), 60000));
         }
 
         [Fact]

@@ -80,6 +80,11 @@ namespace GARLARA.Tests
             var certifikat = new XSERVICES().DajCovidCertifikat(new DajCovidCertifikatRequest());
             Assert.False(certifikat.OK);
             Assert.Null(certifikat.DokumentPdf);
+
+            StandIns.Answer("DajCovidCertifikat", "<DajCovidCertifikatResponse xmlns=\"http://eHealth.gov.sk/CovidCertifikat/v1\" />");
+            certifikat = new XSERVICES().DajCovidCertifikat(new DajCovidCertifikatRequest());
+            Assert.True(certifikat.OK);
+            Assert.Null(certifikat.DokumentPdf);
         }
     }
 }

@@ -59,6 +59,11 @@ namespace GARLARA.Tests
             odpoved = jruz.DajJRUZIdentifikator(Ziadost(), false);
             Assert.Equal("bm90LWVzaWQ=", odpoved.Id.extension);
             Assert.Null(odpoved.JRUZID);
+
+            StandIns.Answer("DajJRUZIdentifikator_GW_v2", Odpoved("DajJRUZIdentifikator_Response", "Id", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("ESID:1234567890:podpis"))));
+            odpoved = jruz.DajJRUZIdentifikator(Ziadost());
+            Assert.False(odpoved.OK);
+            Assert.Null(odpoved.JRUZID);
         }
 
         [Fact]
@@ -72,6 +77,7 @@ namespace GARLARA.Tests
             ping.SpustiNaPozadi();
             try
             {
+                Assert.True(((System.Threading.Thread)typeof(PingOnline).GetField("kontrolujStavThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ping)).IsBackground);
                 Assert.True(StandIns.Pockaj(() => !ping.JeOnline, 5000));
                 StandIns.Answer("OverVerziuCiselnikov_v1", $"<OverVerziuCiselnikov_Response{Ns} />");
                 Assert.True(StandIns.Pockaj(() => ping.JeOnline, 5000));

@@ -65,6 +65,7 @@ namespace GARLARA.Tests
 
             Assert.True(vfp.DajPlatnostTokenuDo() > DateTime.UtcNow);
             Assert.Equal("8001011234", vfp.DesifrujEsid(CCWrapper.CryptoController.CreateEsid("8001011234", CCWrapper.GetToken(), null)));
+            Assert.Throws<Exception>(() => vfp.DesifrujEsid(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("ESID:8001011234:podpis"))));
         }
     }
 }

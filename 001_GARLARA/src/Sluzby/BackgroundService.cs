@@ -32,11 +32,14 @@ namespace GARLARA.Sluzby
 
         /// <summary>
         /// The cast holds because the key is built from the same T and U used to make the stored
-        /// collection.
+        /// collection. The lock lets only one caller build a queue and its worker for a pair.
         /// </summary>
-        private BlockingCollection<BgVstup<T, U>> GetCollectionForType<T, U>() where T : COMEnvelopeResponse, new() => (BlockingCollection<BgVstup<T, U>>)
-            Collections.GetOrAdd(key: (typeof(T), typeof(U)), valueFactory: _
-                => CreateNewCollection<T, U>());
+        private BlockingCollection<BgVstup<T, U>> GetCollectionForType<T, U>() where T : COMEnvelopeResponse, new()
+        {
+            lock (Collections)
+                return (BlockingCollection<BgVstup<T, U>>)Collections.GetOrAdd(key: (typeof(T), typeof(U)), valueFactory: _
+                    => CreateNewCollection<T, U>());
+        }
 
         private BlockingCollection<BgVstup<T, U>> CreateNewCollection<T, U>() where T : COMEnvelopeResponse, new() 
         {
@@ -67,9 +70,7 @@ namespace GARLARA.Sluzby
                 }
                 catch (Exception)
                 {
-                    // Any other failure ends this worker for good, and the queue stays in the
-                    // dictionary with nothing taking from it.
-                    return;
+                    // Any other failure drops only this item; the worker goes on with the next one.
                 }
             }
         }

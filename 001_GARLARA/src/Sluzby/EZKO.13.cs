@@ -24,8 +24,9 @@ namespace GARLARA.Sluzby
 
             // There is no try/catch here, so a decryption failure propagates to the caller as an
             // exception. This differs from VyhladajKontaktneAICEUdaje, which reports the failure
-            // in the response instead.
-            odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData>(odpoved.Data);
+            // in the response instead. A failed call is returned with its own error.
+            if (odpoved.OK)
+                odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData>(odpoved.Data);
 
             return odpoved;
         }
@@ -47,7 +48,8 @@ namespace GARLARA.Sluzby
 
             // This decrypts into the _v3 data type. The type must match the version of the
             // response, or deserialization will not fit the payload.
-            odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData_v3>(odpoved.Data);
+            if (odpoved.OK)
+                odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData_v3>(odpoved.Data);
 
             return odpoved;
         }
@@ -69,7 +71,8 @@ namespace GARLARA.Sluzby
 
             // This decrypts into the _v4 data type, matching the v4 operation. As in the other
             // versions, any exception propagates to the caller.
-            odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData_v4>(odpoved.Data);
+            if (odpoved.OK)
+                odpoved.SumarKontaktneUdaje = CryptoHelper.DecipherData<PacientskySumarKontaktneUdajeData_v4>(odpoved.Data);
 
             return odpoved;
         }

@@ -20,6 +20,10 @@ namespace GARLARA.Sluzby
                         "VyhladajKontaktneAICEUdaje"
                     );
 
+            // A failed call is returned as is, with its own error.
+            if (!odpoved.OK)
+                return odpoved;
+
             // If decryption fails, the response is still returned, marked not OK, with the reason
             // in Vynimka and the exception text in VnutornaVynimka. An empty payload is one case
             // where this happens.

@@ -43,9 +43,11 @@ namespace GARLARA.Sluzby
                     string JRUZID = null;
                     eHealth.Security.Esid.CompositionHashCollection hashCollection = null;
                     eHealth.Security.Esid.EsidSignatureStatus status;
-                    // The patient identifier is extracted from Id.extension. The hash collection
-                    // and signature status are read but not used further.
+                    // The patient identifier is extracted from Id.extension. The hash collection is
+                    // not used further; a signature that does not verify fails the call.
                     CCWrapper.CryptoController.ExtractPatientIdentifierFromEsid(odpoved.Id.extension, out JRUZID, out hashCollection, out status);
+                    if (status != eHealth.Security.Esid.EsidSignatureStatus.OK)
+                        throw new Exception("Podpis ESID nie je platný: " + status);
 
                     odpoved.JRUZID = JRUZID;
                 }

@@ -8,9 +8,9 @@ namespace GARLARA.Sluzby
         public DajCovidCertifikatResponse DajCovidCertifikat(DajCovidCertifikatRequest request)
         {
             var output = CallEHealthService<DajCovidCertifikatResponse, DajCovidCertifikatRequest>(Nastav.PACIENT, request, "DajCovidCertifikat");
-            // Dokument is decoded only on success; a malformed base64 string throws
-            // FormatException from this method.
-            if (output.OK)
+            // Dokument is decoded only on success and when the answer carries one; a malformed
+            // base64 string throws FormatException from this method.
+            if (output.OK && output.Dokument != null)
             {
                 output.DokumentPdf = CCWrapper.CryptoController.DecryptDataForProfessional(System.Convert.FromBase64String(output.Dokument));
             }
