@@ -6,7 +6,7 @@ namespace Welteria.Client.CryptoController.Interop
         /// Matches CardDeauthentication in the ErrorCodes table; the constructor sets it as the
         /// HResult that COM callers see.
         /// </summary>
-        private const int _HResult = unchecked((int)0xE7570009);
+        private const int _HResult = unchecked((int)Welteria.Client.CryptoController.Interop.Constants.ErrorCodes.CardDeauthentication);
         internal int ResultCode { get; private set; }
         internal CardDeauthenticationCOMException(int mdProxyResultCode) :
             base(string.Format("Smart card deauthentication failed with error code {0}.", mdProxyResultCode))
