@@ -56,8 +56,8 @@ namespace GARLARA
             // Checks first and then sleeps, so the status is refreshed right after start.
             while (true)
             {
-                OverVerziuCiselnikov_Response b = jruz.OverVerziuCiselnikov(request);
-                this.jeOnline = b.OK;
+                OverVerziuCiselnikov_Response odpoved = jruz.OverVerziuCiselnikov(request);
+                this.jeOnline = odpoved.OK;
                 System.Threading.Thread.Sleep(Nastav.PING_ONLINE_INTERVAL);
             }
         }
