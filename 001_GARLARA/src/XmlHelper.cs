@@ -103,8 +103,8 @@ namespace GARLARA
         {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.LoadXml(xml);
-            XmlElement hlavicka = (XmlElement)doc.GetElementsByTagName(element)[0];
-            return hlavicka.OuterXml;
+            XmlElement elementNaPodpis = (XmlElement)doc.GetElementsByTagName(element)[0];
+            return elementNaPodpis.OuterXml;
         }
 
         public static SignatureType DajPodpisZXml(string signedXml)
