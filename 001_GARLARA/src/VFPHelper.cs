@@ -141,8 +141,8 @@ namespace GARLARA
 
         public DateTime DajPlatnostTokenuDo()
         {
-            var handler = CCWrapper.GetToken();
-            return handler.ValidTo;
+            var token = CCWrapper.GetToken();
+            return token.ValidTo;
         }
 
         /// <summary>
