@@ -18,14 +18,14 @@ namespace GARLARA.Sluzby
         {
             // A null reply means the call itself failed, so the error result built below is
             // returned as it is.
-            var (XEh, output) = this.CallEHealthServiceNoOutputProcessing<T, U>(pacient, u, sluzba, pritomnostPacienta);
-            if (XEh == null)
+            var (responseMessage, output) = this.CallEHealthServiceNoOutputProcessing<T, U>(pacient, u, sluzba, pritomnostPacienta);
+            if (responseMessage == null)
                 return output;
 
             try
             {
 
-                output = PrepareOutputObject<T>(XmlHelper.eHtalkMessageToString(XEh));
+                output = PrepareOutputObject<T>(XmlHelper.eHtalkMessageToString(responseMessage));
             }
             catch (Exception ex)
             {
@@ -43,28 +43,28 @@ namespace GARLARA.Sluzby
         protected (eHealth.MessageClass.External.eHtalkMessage, T) CallEHealthServiceNoOutputProcessing<T, U>(string pacient, U u, string sluzba, string pritomnostPacienta = null)
         where T : GARLARA.Entity.COMEnvelopeResponse, new()
         {
-            eHealth.MessageClass.External.eHtalkMessage XEh = null;
+            eHealth.MessageClass.External.eHtalkMessage responseMessage = null;
             T output = default;
             try
             {
-                string CR_EVI = XmlHelper.PrepareXML(u);
-                eHealth.MessageClass.External.eHtalkMessage sec = eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, sluzba, eHealthMessageHelper.GetPritomnostPacientaToken(CR_EVI, pritomnostPacienta));
-                Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(sec);
+                string requestXml = XmlHelper.PrepareXML(u);
+                eHealth.MessageClass.External.eHtalkMessage requestMessage = eHealthMessageHelper.PrepareEHtalkMessage(pacient, requestXml, sluzba, eHealthMessageHelper.GetPritomnostPacientaToken(requestXml, pritomnostPacienta));
+                Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(requestMessage);
 
                 // The same prefix names both files, so one call's request and reply sort together,
                 // e.g. 250101120000_DajCovidCertifikat_<pacient>_req.xml.
                 string prefix = $"{DateTime.Now:yyMMddHHmmss}_{sluzba}_{pacient}";
                 if (Nastav.REQUEST_RESPONSE_DIR != null)
-                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_req.xml"), XmlHelper.eHtalkMessageToString(sec));
+                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_req.xml"), XmlHelper.eHtalkMessageToString(requestMessage));
 
-                // If this throws, XEh stays null and the caller sees only the error result; the
+                // If this throws, responseMessage stays null and the caller sees only the error result; the
                 // request file is already written.
-                XEh = this.CallService(sec);
+                responseMessage = this.CallService(requestMessage);
 
                 if (Nastav.REQUEST_RESPONSE_DIR != null)
-                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_res.xml"), XmlHelper.eHtalkMessageToString(XEh));
+                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_res.xml"), XmlHelper.eHtalkMessageToString(responseMessage));
 
-                Nastav.LOG_RESPONSE = XmlHelper.eHtalkMessageToString(XEh);
+                Nastav.LOG_RESPONSE = XmlHelper.eHtalkMessageToString(responseMessage);
             }
             catch (CertificateException ec)
             {
@@ -85,7 +85,7 @@ namespace GARLARA.Sluzby
                 output.Result.Message = "Výnimka v knižnici.";
             }
 
-            return (XEh, output); // XEh je nepotrebna stvar pre metody ktore vracaju ine objekty ako COMEnvelopeResponse
+            return (responseMessage, output); // responseMessage je nepotrebna stvar pre metody ktore vracaju ine objekty ako COMEnvelopeResponse
         }
 
         /// <summary>
@@ -98,22 +98,22 @@ namespace GARLARA.Sluzby
             T output = new T();
             string prefix = $"{DateTime.Now:yyMMddHHmmss}_{name}_{pacient}";
             string results;
-            string CR_EVI = XmlHelper.PrepareXML(u); // prerobi spravu na XML
+            string requestXml = XmlHelper.PrepareXML(u); // prerobi spravu na XML
             // This is outside the try, so a serialization failure here throws to the caller
             // instead of becoming an error result.
-            eHealth.MessageClass.External.eHtalkMessage is2 = eHealthMessageHelper.PrepareEHtalkMessage(pacient, CR_EVI, name);
+            eHealth.MessageClass.External.eHtalkMessage requestMessage = eHealthMessageHelper.PrepareEHtalkMessage(pacient, requestXml, name);
             try
             {
-                Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(is2);
+                Nastav.LOG_REQUEST = XmlHelper.eHtalkMessageToString(requestMessage);
                 if (Nastav.REQUEST_RESPONSE_DIR != null)
-                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_req.xml"), XmlHelper.eHtalkMessageToString(is2));
+                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_req.xml"), XmlHelper.eHtalkMessageToString(requestMessage));
 
-                eHealth.MessageClass.External.eHtalkMessage eh = this.CallService(is2);
+                eHealth.MessageClass.External.eHtalkMessage responseMessage = this.CallService(requestMessage);
 
                 if (Nastav.REQUEST_RESPONSE_DIR != null)
-                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_res.xml"), XmlHelper.eHtalkMessageToString(eh));
+                    File.WriteAllText(Path.Combine(Nastav.REQUEST_RESPONSE_DIR, prefix + "_res.xml"), XmlHelper.eHtalkMessageToString(responseMessage));
 
-                results = XmlHelper.eHtalkMessageToString(eh);
+                results = XmlHelper.eHtalkMessageToString(responseMessage);
                 Nastav.LOG_RESPONSE = results;
             }
             catch (Exception ex)
