@@ -479,8 +479,8 @@ namespace GARLARA.Sluzby
         public static T DecipherDataStatic<T>(byte[] cdata) where T : Entity.COMEnvelopeResponse, new()
         {
             // The data is decrypted with the professional's card key, then parsed as UTF-8 XML.
-            var dd = CCWrapper.CryptoController.DecryptDataForProfessional(cdata);
-            var eHealthMessageElement = XElement.Parse(System.Text.Encoding.UTF8.GetString(dd));
+            var decryptedData = CCWrapper.CryptoController.DecryptDataForProfessional(cdata);
+            var eHealthMessageElement = XElement.Parse(System.Text.Encoding.UTF8.GetString(decryptedData));
             // First throws if the message has no Data element or Data has no child, so a malformed
             // reply raises instead of returning OK = false.
             var dat = eHealthMessageElement.Elements().Where((x) => x.Name.LocalName == "Data").First();
@@ -561,8 +561,8 @@ namespace GARLARA.Sluzby
             // The request is wrapped in the same message envelope as a real call so the signed
             // part matches what the service checks.
             var mess = eHealthMessageHelper.PrepareEHtalkMessage(Nastav.PACIENT, req, "", null);
-            var mk = XmlHelper.eHtalkMessageToString(mess);
-            var signData = XmlHelper.DajDataNaPodpis(mk, element);
+            var messageXml = XmlHelper.eHtalkMessageToString(mess);
+            var signData = XmlHelper.DajDataNaPodpis(messageXml, element);
 
             // When a folder is configured, the data to sign is written as element +
             // "_napodpis.xml", e.g. "ZapisDohodu_v1_Request_napodpis.xml"; each call overwrites
