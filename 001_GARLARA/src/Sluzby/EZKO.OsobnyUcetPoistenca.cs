@@ -14,14 +14,13 @@ namespace GARLARA.Sluzby
         {
             // Looks up data from the insured person's personal account. The result is returned as
             // the service built it.
-            var odpoved = CallEHealthService<
+            return CallEHealthService<
                         OsobnyUcetPoistenca,
                         VyhladajOsobnyUcetPoistencaVstup>(
                         Nastav.PACIENT,
                         vstup,
                         "VyhladajUdajeOUP"
                     );
-            return odpoved;
         }
     }
 }

@@ -15,15 +15,13 @@ namespace GARLARA.Sluzby
         {
             // Unlike ZapisSuhlasOsobyPrePZS, this method has no default for pritomnostPacienta, so
             // callers must always supply a value, even if it is null.
-            var odpoved = CallEHealthService<
+            return CallEHealthService<
                     VyhladajZaznamyEzkTlacResponse,
                     VyhladajZaznamyEzkTlacRequest>(
                     Nastav.PACIENT,
                     zaznam,
                     "VyhladajZaznamyEZKTlac",
                     pritomnostPacienta);
-
-            return odpoved;
         }
     }
 }
