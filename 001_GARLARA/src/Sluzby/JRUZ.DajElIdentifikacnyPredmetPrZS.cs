@@ -21,7 +21,7 @@ namespace GARLARA.Sluzby
 
                 // The XML variant is used so the raw response can be decrypted by
                 // ProcessResponseEncryptedData.
-                var odpoved1 = CallEHealthServiceXML<
+                var odpovedXml = CallEHealthServiceXML<
                         DajElIdentifikacnyPredmetPrZS_Response,
                         DajElIdentifikacnyPredmetPrZS_Request>(
                         Nastav.PACIENT,
@@ -30,10 +30,10 @@ namespace GARLARA.Sluzby
                     );
 
                 // A failed call returns the raw response without attempting decryption.
-                if (!odpoved1.OK)
-                    return odpoved1;
+                if (!odpovedXml.OK)
+                    return odpovedXml;
 
-                odpoved = ProcessResponseEncryptedData<DajElIdentifikacnyPredmetPrZS_Response>(odpoved1.XMLData);
+                odpoved = ProcessResponseEncryptedData<DajElIdentifikacnyPredmetPrZS_Response>(odpovedXml.XMLData);
             }
             catch (Exception ex)
             {
