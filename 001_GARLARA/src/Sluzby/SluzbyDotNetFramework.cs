@@ -18,17 +18,17 @@ namespace GARLARA.Sluzby
 
             // Any missing level of the response gives null here, and both decryption steps below
             // are then skipped.
-            var drz = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
+            var dohoda = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
 
             // Decryption runs only when encrypted data is present; OsobneUdajeDecrypted stays null
             // otherwise.
-            if (drz?.PrZS?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.PrZS?.EncryptedOsobneUdaje?.Value != null)
             {
-                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje>(drz.PrZS.EncryptedOsobneUdaje.Value);
-                drz.PrZS.OsobneUdajeDecrypted = osobneUdaje;
+                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje>(dohoda.PrZS.EncryptedOsobneUdaje.Value);
+                dohoda.PrZS.OsobneUdajeDecrypted = osobneUdaje;
             }
 
-            if (drz?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
             {
                 // The full path is safe here because the null-conditional check above proved every
                 // level exists.
@@ -43,17 +43,17 @@ namespace GARLARA.Sluzby
         {
             var response = CallEHealthService<Entity.eDohody.DajDohodu_v2_Response, Entity.eDohody.DajDohodu_v2_Request>(Nastav.PACIENT, request, "DajDohodu_v2");
 
-            var drz = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
+            var dohoda = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
 
-            if (drz?.PrZS?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.PrZS?.EncryptedOsobneUdaje?.Value != null)
             {
                 // Version 2 data decrypts into OsobneUdaje_v2; using the v1 type would not match
                 // the v2 payload.
-                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(drz.PrZS.EncryptedOsobneUdaje.Value);
-                drz.PrZS.OsobneUdajeDecrypted = osobneUdaje;
+                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(dohoda.PrZS.EncryptedOsobneUdaje.Value);
+                dohoda.PrZS.OsobneUdajeDecrypted = osobneUdaje;
             }
 
-            if (drz?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
             {
                 var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(response.DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content.ZakonnyZastupca.EncryptedOsobneUdaje.Value);
                 response.DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content.ZakonnyZastupca.OsobneUdajeDecrypted = osobneUdaje;
