@@ -18,17 +18,17 @@ namespace GARLARA.Sluzby
 
             // Any missing level of the response gives null here, and both decryption steps below
             // are then skipped.
-            var drz = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
+            var dohoda = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
 
             // Decryption runs only when encrypted data is present; OsobneUdajeDecrypted stays null
             // otherwise.
-            if (drz?.PrZS?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.PrZS?.EncryptedOsobneUdaje?.Value != null)
             {
-                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje>(drz.PrZS.EncryptedOsobneUdaje.Value);
-                drz.PrZS.OsobneUdajeDecrypted = osobneUdaje;
+                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje>(dohoda.PrZS.EncryptedOsobneUdaje.Value);
+                dohoda.PrZS.OsobneUdajeDecrypted = osobneUdaje;
             }
 
-            if (drz?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
             {
                 // The full path is safe here because the null-conditional check above proved every
                 // level exists.
@@ -43,17 +43,17 @@ namespace GARLARA.Sluzby
         {
             var response = CallEHealthService<Entity.eDohody.DajDohodu_v2_Response, Entity.eDohody.DajDohodu_v2_Request>(Nastav.PACIENT, request, "DajDohodu_v2");
 
-            var drz = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
+            var dohoda = response.DohodaPZS_EXTRACT?.DohodaPZS_COMPOSITION?.Content;
 
-            if (drz?.PrZS?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.PrZS?.EncryptedOsobneUdaje?.Value != null)
             {
                 // Version 2 data decrypts into OsobneUdaje_v2; using the v1 type would not match
                 // the v2 payload.
-                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(drz.PrZS.EncryptedOsobneUdaje.Value);
-                drz.PrZS.OsobneUdajeDecrypted = osobneUdaje;
+                var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(dohoda.PrZS.EncryptedOsobneUdaje.Value);
+                dohoda.PrZS.OsobneUdajeDecrypted = osobneUdaje;
             }
 
-            if (drz?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
+            if (dohoda?.ZakonnyZastupca?.EncryptedOsobneUdaje?.Value != null)
             {
                 var osobneUdaje = CryptoHelper.DecipherData<Entity.eDohody.OsobneUdaje_v2>(response.DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content.ZakonnyZastupca.EncryptedOsobneUdaje.Value);
                 response.DohodaPZS_EXTRACT.DohodaPZS_COMPOSITION.Content.ZakonnyZastupca.OsobneUdajeDecrypted = osobneUdaje;
@@ -479,8 +479,8 @@ namespace GARLARA.Sluzby
         public static T DecipherDataStatic<T>(byte[] cdata) where T : Entity.COMEnvelopeResponse, new()
         {
             // The data is decrypted with the professional's card key, then parsed as UTF-8 XML.
-            var dd = CCWrapper.CryptoController.DecryptDataForProfessional(cdata);
-            var eHealthMessageElement = XElement.Parse(System.Text.Encoding.UTF8.GetString(dd));
+            var decryptedData = CCWrapper.CryptoController.DecryptDataForProfessional(cdata);
+            var eHealthMessageElement = XElement.Parse(System.Text.Encoding.UTF8.GetString(decryptedData));
             // First throws if the message has no Data element or Data has no child, so a malformed
             // reply raises instead of returning OK = false.
             var dat = eHealthMessageElement.Elements().Where((x) => x.Name.LocalName == "Data").First();
@@ -561,8 +561,8 @@ namespace GARLARA.Sluzby
             // The request is wrapped in the same message envelope as a real call so the signed
             // part matches what the service checks.
             var mess = eHealthMessageHelper.PrepareEHtalkMessage(Nastav.PACIENT, req, "", null);
-            var mk = XmlHelper.eHtalkMessageToString(mess);
-            var signData = XmlHelper.DajDataNaPodpis(mk, element);
+            var messageXml = XmlHelper.eHtalkMessageToString(mess);
+            var signData = XmlHelper.DajDataNaPodpis(messageXml, element);
 
             // When a folder is configured, the data to sign is written as element +
             // "_napodpis.xml", e.g. "ZapisDohodu_v1_Request_napodpis.xml"; each call overwrites
