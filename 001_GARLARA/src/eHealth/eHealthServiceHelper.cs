@@ -79,7 +79,7 @@ namespace eHealth
             if (col2.Count != 1)
                 throw new CertificateException("Existuje viac ako jeden certifikát pre Subject: " + subjectNameForClient + " a Issuer: " + certificateIssuer);
 
-            X509Certificate2 certificateForClient = col.Find(X509FindType.FindByIssuerName, certificateIssuer, false)[0];
+            X509Certificate2 certificateForClient = col2[0];
 
             // 3. nastav credentials na klienta
             factory.Credentials.SupportInteractive = false;
